@@ -102,7 +102,7 @@ namespace LORDEVIA
 
             // ES and LX thresholds use one decimal in 0.5 steps because these models are sent
             // tenths of a degree. The default is 38.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260ES || Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.LORDEVIA_ET || Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
             {           
                 alarm1UpDown.DecimalPlaces = 1;
                 alarm1UpDown.Increment = (decimal)(0.5);
@@ -169,7 +169,7 @@ namespace LORDEVIA
 
 
             // The LX title is set after the general one so that it replaces it.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
             {
                 this.Text = StringClass.MAINMENUITEM_ALARMSETTING;
             }
@@ -182,15 +182,15 @@ namespace LORDEVIA
             // The default threshold of 38 °C is written in the selected scale; 100.4 °F is 1.8 ×
             // 38 + 32. For LX this happens only on the first load of this instance, guarded by
             // frist_flg.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260ES || (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX && frist_flg))
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.LORDEVIA_ET || (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U && frist_flg))
             {
                 frist_flg = false;
 
-                if (StringClass.selectedTemperatureScale == (int)AlarmTempEnum.Cs)
+                if (StringClass.selectedTemperatureScale == (int)EnumClass.TempScaleType.Celsius)
                 {
                     alarm1UpDown.Value = (decimal)(38);
                 }
-                else if (StringClass.selectedTemperatureScale == (int)AlarmTempEnum.Fh)
+                else if (StringClass.selectedTemperatureScale == (int)EnumClass.TempScaleType.Fahrenheit)
                 {
                     alarm1UpDown.Value = (decimal)(100.4);
                 }
@@ -203,7 +203,7 @@ namespace LORDEVIA
             // For LX, limitRelease_flg false gives a reduced form. It has alarm 1 only, fixed to
             // over, a fixed monitoring area from cell 15,10 to 32,36, and the offset editor
             // enabled, with most other controls hidden.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
             {
                 alarmConditionComboBox.Enabled = mainForm.limitRelease_flg;
                 alarmOutStyleBox.Visible = mainForm.limitRelease_flg;
@@ -299,21 +299,21 @@ namespace LORDEVIA
             // limit.
             switch (Settings.Default.softUnit) //温調設定値
             {
-                case (int)TemperatureSelect.CTemperature:
+                case (int)EnumClass.TempScaleType.Celsius:
                     alarm1UpDown.Maximum = (decimal)(300);
                     alarm1UpDown.Minimum = (decimal)(-20);
                     alarm2UpDown.Maximum = (decimal)(300);
                     alarm2UpDown.Minimum = (decimal)(-20);
                     break;
 
-                case (int)TemperatureSelect.FTemperature:
+                case (int)EnumClass.TempScaleType.Fahrenheit:
                     alarm1UpDown.Maximum = (decimal)(572);
                     alarm1UpDown.Minimum = (decimal)(-4);
                     alarm2UpDown.Maximum = (decimal)(572);
                     alarm2UpDown.Minimum = (decimal)(-4);
                     break;
 
-                case (int)TemperatureSelect.KTemperature:
+                case (int)EnumClass.TempScaleType.Kelvin:
                     alarm1UpDown.Maximum = (decimal)(574);
                     alarm1UpDown.Minimum = (decimal)(253);
                     alarm2UpDown.Maximum = (decimal)(574);
@@ -468,7 +468,7 @@ namespace LORDEVIA
             // In the reduced LX mode, alarm 1 always uses the over setting. Checking the over
             // button clears this button and enters this handler once more. That second call takes
             // this branch again and stops, because the over button is already checked.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX && mainForm.limitRelease_flg ==false)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U && mainForm.limitRelease_flg ==false)
             {
                 alarmImageBox.Enabled = true;
                 alarm1OverButton.Checked = true;
@@ -958,9 +958,9 @@ namespace LORDEVIA
             byte alarmMaskEndY = 0;
 
             //TPU-0260ES start
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)//TPU0260ES REV1
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)//TPU0260ES REV1
             {
-                if(SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)ScOnOffEnum.ON)
+                if(SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)StringClass.ON)
                 {
                     MessageBox.Show(StringClass.SC_SETREAD_MSG + "\r\n" + StringClass.SC_SETREAD_MSG2, StringClass.ALARMREADBUTTON,
                                              MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -1039,7 +1039,7 @@ namespace LORDEVIA
             byte alm1Andalm2Rst = Util.AND_ALARM1RST_ALARM2RST;
 
             //TPU-0260ES start
-            if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)ScOnOffEnum.ON)
+            if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)StringClass.ON)
             {
                 MessageBox.Show(StringClass.SC_SETREAD_MSG+"\r\n"+StringClass.SC_SETREAD_MSG2, StringClass.ALARMRESETBUTTON, 
                                 MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -1207,19 +1207,19 @@ namespace LORDEVIA
                 // 0 and then 47.
                 switch (rotNo)
                 {
-                    case (int)RotationEnum.HorizontalReverse:
+                    case (int)EnumClass.rotEnum.upsideDown:
 
                         workStartY = (byte)(workSensorTempY_max - workStartY);
                         workEndY = (byte)(workSensorTempY_max - workEndY);
                         break;
 
-                    case (int)RotationEnum.RightReverse:
+                    case (int)EnumClass.rotEnum.mirror:
 
                         workStartX = (byte)(workSensorTempX_max - workStartX);
                         workEndX = (byte)(workSensorTempX_max - workEndX);
                         break;
 
-                    case (int)RotationEnum.UpReverse:
+                    case (int)EnumClass.rotEnum.upsideDownMirror:
 
                         workStartX = (byte)(workSensorTempX_max - workStartX);
                         workStartY = (byte)(workSensorTempY_max - workStartY);
@@ -1267,17 +1267,17 @@ namespace LORDEVIA
                 {
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)AlarmTempEnum.Cs:                    
+                        case (int)EnumClass.TempScaleType.Celsius:                    
                             alarm1UpDown.Value = e.Alarm1Set / (decimal)10.0;
                             alarm2UpDown.Value = e.Alarm2Set / (decimal)10.0;
                             break; 
 
-                        case (int)AlarmTempEnum.Fh:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             alarm1UpDown.Value = (decimal)Math.Round(((1.8 * (e.Alarm1Set / 10.0)) + 32  ), 1);
                             alarm2UpDown.Value = (decimal)Math.Round(((1.8 * (e.Alarm2Set / 10.0)) + 32), 1);
                             break;
 
-                        case (int)AlarmTempEnum.Kelvin:
+                        case (int)EnumClass.TempScaleType.Kelvin:
                             alarm1UpDown.Value = (decimal)Math.Round(((e.Alarm1Set / 10.0) + 273.150), 1);
                             alarm2UpDown.Value = (decimal)Math.Round(((e.Alarm2Set / 10.0) + 273.150), 1);
                             break; 
@@ -1294,17 +1294,17 @@ namespace LORDEVIA
                     // rounded to whole numbers. For example, 38 gives 100.4, shown as 100 °F.
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)AlarmTempEnum.Cs:                    
+                        case (int)EnumClass.TempScaleType.Celsius:                    
                             alarm1UpDown.Value = e.Alarm1Set ;
                             alarm2UpDown.Value = e.Alarm2Set ;
                             break; 
 
-                        case (int)AlarmTempEnum.Fh:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             alarm1UpDown.Value = (decimal)Math.Round(((1.8 *  e.Alarm1Set ) + 32  ), 0);
                             alarm2UpDown.Value = (decimal)Math.Round(((1.8 * e.Alarm2Set ) + 32), 0);
                             break;
 
-                        case (int)AlarmTempEnum.Kelvin:
+                        case (int)EnumClass.TempScaleType.Kelvin:
                             alarm1UpDown.Value = (decimal)Math.Round((e.Alarm1Set  + 273.150), 0);
                             alarm2UpDown.Value = (decimal)Math.Round((e.Alarm2Set  + 273.150), 0);
                             break; 
@@ -1337,39 +1337,39 @@ namespace LORDEVIA
                 // selection unchanged.
                 switch (e.AlarmOutStyle)
                 {
-                    case (int)TPUOutput.A_A:
+                    case (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2A:
                         alarmOutStyleBox.SelectedIndex = (int)AlarmOutputEnum.A_A;
                         break;
 
-                    case (int)TPUOutput.B_A:
+                    case (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2A:
                         alarmOutStyleBox.SelectedIndex = (int)AlarmOutputEnum.B_A;
                         break;
 
-                    case (int)TPUOutput.A_B:
+                    case (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2B:
                         alarmOutStyleBox.SelectedIndex = (int)AlarmOutputEnum.A_B;
                         break;
 
-                    case (int)TPUOutput.B_B:
+                    case (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2B:
                         alarmOutStyleBox.SelectedIndex = (int)AlarmOutputEnum.B_B;
                         break;
                 }
 
                 switch (e.AlarmImageSaveFlag)
                 {
-                    case (int)TPUAlarmImageSave.None:
-                        alarmImageSaveBox.SelectedIndex = (int)TPUAlarmImageSaveList.None;
+                    case (int)EnumClass.AlarmImageSaveEnum.NO_SAVE:
+                        alarmImageSaveBox.SelectedIndex = (int)EnumClass.AlarmImageSaveEnum.NO_SAVE;
                         break;
 
-                    case (int)TPUAlarmImageSave.Alarm1:
-                        alarmImageSaveBox.SelectedIndex = (int)TPUAlarmImageSaveList.Alarm1Save;
+                    case (int)EnumClass.AlarmImageSaveEnum.AL1_SAVE:
+                        alarmImageSaveBox.SelectedIndex = (int)EnumClass.AlarmImageSaveEnum.AL1_SAVE;
                         break;
 
-                    case (int)TPUAlarmImageSave.Alarm2:
-                        alarmImageSaveBox.SelectedIndex = (int)TPUAlarmImageSaveList.Alarm2Save;
+                    case (int)EnumClass.AlarmImageSaveEnum.AL2_SAVE:
+                        alarmImageSaveBox.SelectedIndex = (int)EnumClass.AlarmImageSaveEnum.AL2_SAVE;
                         break;
 
                     default:
-                        alarmImageSaveBox.SelectedIndex = (int)TPUAlarmImageSaveList.None;
+                        alarmImageSaveBox.SelectedIndex = (int)EnumClass.AlarmImageSaveEnum.NO_SAVE;
                         break;
                 }
 
@@ -1379,19 +1379,19 @@ namespace LORDEVIA
                 // threshold and area controls.
                 switch (e.Alarm1Condition)
                 {
-                    case (int)AlarmTPU.None:
+                    case (int)EnumClass.AlarmStatus.NO_AL:
                         alarm1NoOutButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Error:
+                    case (int)EnumClass.AlarmStatus.ERROR:
                         alarm1ErrorButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Below:
+                    case (int)EnumClass.AlarmStatus.AL_LOW:
                         alarm1BelowButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Over:
+                    case (int)EnumClass.AlarmStatus.AL_HIGH:
                         alarm1OverButton.Checked = true;
                         break;
 
@@ -1402,19 +1402,19 @@ namespace LORDEVIA
 
                 switch (e.Alarm2Condition)
                 {
-                    case (int)AlarmTPU.None:
+                    case (int)EnumClass.AlarmStatus.NO_AL:
                         alarm2NoOutButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Error:
+                    case (int)EnumClass.AlarmStatus.ERROR:
                         alarm2ErrorButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Below:
+                    case (int)EnumClass.AlarmStatus.AL_LOW:
                         alarm2BelowButton.Checked = true;
                         break;
 
-                    case (int)AlarmTPU.Over:
+                    case (int)EnumClass.AlarmStatus.AL_HIGH:
                         alarm2OverButton.Checked = true;
                         break;
 
@@ -1492,19 +1492,19 @@ namespace LORDEVIA
 
                 switch (rotNo)
                 {
-                    case (int)RotationEnum.HorizontalReverse:
+                    case (int)EnumClass.rotEnum.upsideDown:
 
                         workStartY = (byte)(workSensorTempY_max - workStartY);
                         workEndY = (byte)(workSensorTempY_max - workEndY);
                         break;
 
-                    case (int)RotationEnum.RightReverse:
+                    case (int)EnumClass.rotEnum.mirror:
 
                         workStartX = (byte)(workSensorTempX_max - workStartX);
                         workEndX = (byte)(workSensorTempX_max - workEndX);
                         break;
 
-                    case (int)RotationEnum.UpReverse:
+                    case (int)EnumClass.rotEnum.upsideDownMirror:
 
                         workStartX = (byte)(workSensorTempX_max - workStartX);
                         workStartY = (byte)(workSensorTempY_max - workStartY);
@@ -1993,9 +1993,9 @@ namespace LORDEVIA
          /// <returns></returns>
          private bool CheckModeChange()
          {
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)//TPU0260ES REV1
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)//TPU0260ES REV1
             {
-                if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)ScOnOffEnum.ON ||
+                if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)StringClass.ON ||
                         SensorList[sensorComboBox.SelectedIndex].RunButtonFlag == false)
                 {
 
@@ -2055,9 +2055,9 @@ namespace LORDEVIA
 
             // For LX the operator must confirm when sc_ONOFFflg is ON or RunButtonFlag is false,
             // and Cancel stops the set. CheckModeChange asks the same question.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)//TPU0260ES REV1
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)//TPU0260ES REV1
             {
-                if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)ScOnOffEnum.ON ||
+                if (SensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)StringClass.ON ||
                         SensorList[sensorComboBox.SelectedIndex].RunButtonFlag == false)
                 {
 
@@ -2146,23 +2146,23 @@ namespace LORDEVIA
             switch (alarmOutStyleBox.SelectedIndex)
             {
                 case (int)AlarmOutputEnum.A_A:
-                    alarmOutStyle = (int)TPUOutput.A_A;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2A;
                     break;
 
                 case (int)AlarmOutputEnum.B_A:
-                    alarmOutStyle = (int)TPUOutput.B_A;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2A;
                     break;
 
                 case (int)AlarmOutputEnum.A_B:
-                    alarmOutStyle = (int)TPUOutput.A_B;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2B;
                     break;
 
                 case (int)AlarmOutputEnum.B_B:
-                    alarmOutStyle = (int)TPUOutput.B_B;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2B;
                     break;
 
                 case (int)AlarmOutputEnum.NoUsed:
-                    alarmOutStyle = (int)TPUOutput.NoUsed;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.NO_OUTPUT;
                     break;
             }
 
@@ -2178,7 +2178,7 @@ namespace LORDEVIA
             // an X max of 47, display X 5 becomes 42 and is sent as 43.
             switch (SensorList[sensorComboBox.SelectedIndex].RotNo)
             {
-                case (int)RotationEnum.HorizontalReverse:
+                case (int)EnumClass.rotEnum.upsideDown:
 
                     workAlarmAreaStartY = (byte)(workYMax - workAlarmAreaStartY);
                     workAlarmAreaEndY = (byte)(workYMax - workAlarmAreaEndY);
@@ -2186,7 +2186,7 @@ namespace LORDEVIA
                     workExAreaEndY = (byte)(workYMax - workExAreaEndY);
                     break;
 
-                case (int)RotationEnum.RightReverse:
+                case (int)EnumClass.rotEnum.mirror:
 
                     workAlarmAreaStartX = (byte)(workXMax - workAlarmAreaStartX);
                     workAlarmAreaEndX = (byte)(workXMax - workAlarmAreaEndX);
@@ -2194,7 +2194,7 @@ namespace LORDEVIA
                     workExAreaEndX = (byte)(workXMax - workExAreaEndX);
                     break;
 
-                case (int)RotationEnum.UpReverse:
+                case (int)EnumClass.rotEnum.upsideDownMirror:
 
                     workAlarmAreaStartX = (byte)(workXMax - workAlarmAreaStartX);
                     workAlarmAreaStartY = (byte)(workYMax - workAlarmAreaStartY);
@@ -2258,21 +2258,21 @@ namespace LORDEVIA
             // gives (100.4 − 32) × 5/9 × 10 = 380; 311.2 K gives (311.2 − 273.16) × 10 = 380.4,
             // rounded to 380. The int cast in the Celsius case drops digits past one decimal, and
             // an unlisted scale sends 0. Other models take whole degrees.
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260ES || Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.LORDEVIA_ET || Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
             {
                 switch (SensorList[sensorComboBox.SelectedIndex].CurrentTempScaleType)
                 {
-                    case (int)AlarmTempEnum.Cs:                    
+                    case (int)EnumClass.TempScaleType.Celsius:                    
                         workAlarm1Set = (int)(alarm1UpDown.Value * 10);
                         workAlarm2Set = (int)(alarm2UpDown.Value * 10);
                         break; 
 
-                    case (int)AlarmTempEnum.Fh:
+                    case (int)EnumClass.TempScaleType.Fahrenheit:
                         workAlarm1Set = (int)(Math.Round((((double)alarm1UpDown.Value - 32.0) * (5.0/9.0))*10.0, 0));
                         workAlarm2Set = (int)(Math.Round((((double)alarm2UpDown.Value - 32.0) * (5.0/9.0))*10.0, 0));
                         break;
 
-                    case (int)AlarmTempEnum.Kelvin:
+                    case (int)EnumClass.TempScaleType.Kelvin:
                         workAlarm1Set = (int)(Math.Round(((double)alarm1UpDown.Value - 273.160) * 10, 0));
                         workAlarm2Set = (int)(Math.Round(((double)alarm2UpDown.Value - 273.160) * 10, 0));
                         break; 
@@ -2285,17 +2285,17 @@ namespace LORDEVIA
             {
                 switch (SensorList[sensorComboBox.SelectedIndex].CurrentTempScaleType)
                 {
-                    case (int)AlarmTempEnum.Cs:
+                    case (int)EnumClass.TempScaleType.Celsius:
                         workAlarm1Set = (int)alarm1UpDown.Value;
                         workAlarm2Set = (int)alarm2UpDown.Value;
                         break;
 
-                    case (int)AlarmTempEnum.Fh:
+                    case (int)EnumClass.TempScaleType.Fahrenheit:
                         workAlarm1Set = (int)(Math.Round(((double)alarm1UpDown.Value - 32.0) * (5.0 / 9.0), 0));
                         workAlarm2Set = (int)(Math.Round(((double)alarm2UpDown.Value - 32.0) * (5.0 / 9.0), 0));
                         break;
 
-                    case (int)AlarmTempEnum.Kelvin:
+                    case (int)EnumClass.TempScaleType.Kelvin:
                         workAlarm1Set = (int)(Math.Round((double)alarm1UpDown.Value - 273.160, 0));
                         workAlarm2Set = (int)(Math.Round((double)alarm2UpDown.Value - 273.160, 0));
                         break;
@@ -2309,42 +2309,42 @@ namespace LORDEVIA
             // none checked, the condition stays 0.
             if (alarm1NoOutButton.Checked)
             {
-                alarm1Condition = (int)AlarmTPU.None;
+                alarm1Condition = (int)EnumClass.AlarmStatus.NO_AL;
             }
 
             if (alarm1ErrorButton.Checked)
             {
-                alarm1Condition = (int)AlarmTPU.Error;
+                alarm1Condition = (int)EnumClass.AlarmStatus.ERROR;
             }
 
             if (alarm1BelowButton.Checked)
             {
-                alarm1Condition = (int)AlarmTPU.Below;
+                alarm1Condition = (int)EnumClass.AlarmStatus.AL_LOW;
             }
 
             if (alarm1OverButton.Checked)
             {
-                alarm1Condition = (int)AlarmTPU.Over;
+                alarm1Condition = (int)EnumClass.AlarmStatus.AL_HIGH;
             }
 
             if (alarm2NoOutButton.Checked)
             {
-                alarm2Condition = (int)AlarmTPU.None;
+                alarm2Condition = (int)EnumClass.AlarmStatus.NO_AL;
             }
 
             if (alarm2ErrorButton.Checked)
             {
-                alarm2Condition = (int)AlarmTPU.Error;
+                alarm2Condition = (int)EnumClass.AlarmStatus.ERROR;
             }
 
             if (alarm2BelowButton.Checked)
             {
-                alarm2Condition = (int)AlarmTPU.Below;
+                alarm2Condition = (int)EnumClass.AlarmStatus.AL_LOW;
             }
 
             if (alarm2OverButton.Checked)
             {
-                alarm2Condition = (int)AlarmTPU.Over;
+                alarm2Condition = (int)EnumClass.AlarmStatus.AL_HIGH;
             }
 
             // alarmOutFlag is false only when both alarms have no output.
@@ -2366,7 +2366,7 @@ namespace LORDEVIA
 
             cc.SendIPAddress = SensorList[sensorComboBox.SelectedIndex].SensorIP;
 
-            if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260ES || Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+            if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.LORDEVIA_ET || Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
             {
                 // The four area bytes are passed in the order start X, end X, start Y, end Y.
                 cc.setGetALARMInformationCommand(setGetFlag, sensorNo, alarm1OutFlag, alarmMaskStartX, alarmMaskEndX,
@@ -2516,23 +2516,23 @@ namespace LORDEVIA
             switch (selectIndex)
             {
                 case (int)AlarmOutputEnum.A_A:
-                    alarmOutStyle = (int)TPUOutput.A_A;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2A;
                     break;
 
                 case (int)AlarmOutputEnum.B_A:
-                    alarmOutStyle = (int)TPUOutput.B_A;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2A;
                     break;
 
                 case (int)AlarmOutputEnum.A_B:
-                    alarmOutStyle = (int)TPUOutput.A_B;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1A_AL2B;
                     break;
 
                 case (int)AlarmOutputEnum.B_B:
-                    alarmOutStyle = (int)TPUOutput.B_B;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.AL1B_AL2B;
                     break;
 
                 case (int)AlarmOutputEnum.NoUsed:
-                    alarmOutStyle = (int)TPUOutput.NoUsed;
+                    alarmOutStyle = (int)EnumClass.AlarmOutStyleEnum.NO_OUTPUT;
                     break;
             }
 
@@ -2552,7 +2552,7 @@ namespace LORDEVIA
 
             switch (RotNo)
             {
-                case (int)RotationEnum.HorizontalReverse:
+                case (int)EnumClass.rotEnum.upsideDown:
 
                     workAlarmAreaStartY = (byte)(workYMax - workAlarmAreaStartY);
                     workAlarmAreaEndY = (byte)(workYMax - workAlarmAreaEndY);
@@ -2560,7 +2560,7 @@ namespace LORDEVIA
                     workExAreaEndY = (byte)(workYMax - workExAreaEndY);
                     break;
 
-                case (int)RotationEnum.RightReverse:
+                case (int)EnumClass.rotEnum.mirror:
 
                     workAlarmAreaStartX = (byte)(workXMax - workAlarmAreaStartX);
                     workAlarmAreaEndX = (byte)(workXMax - workAlarmAreaEndX);
@@ -2568,7 +2568,7 @@ namespace LORDEVIA
                     workExAreaEndX = (byte)(workXMax - workExAreaEndX);
                     break;
 
-                case (int)RotationEnum.UpReverse:
+                case (int)EnumClass.rotEnum.upsideDownMirror:
 
                     workAlarmAreaStartX = (byte)(workXMax - workAlarmAreaStartX);
                     workAlarmAreaStartY = (byte)(workYMax - workAlarmAreaStartY);
@@ -2630,7 +2630,7 @@ namespace LORDEVIA
             exEndY = (byte)(workExAreaEndY + 1);
 
             /*モードによって　計算式が変わる*/
-           if (Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260ES || Settings.Default.tpuFlag == (int)AlarmSetEnum.TPU0260LX)
+           if (Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.LORDEVIA_ET || Settings.Default.tpuFlag == (int)EnumClass.LORDEVIAModeFlag.TP_U)
            {
                int CurrentTempScaleType = 0;
                workerC = delegate
@@ -2641,17 +2641,17 @@ namespace LORDEVIA
 
                switch (CurrentTempScaleType)
                {
-                   case (int)AlarmTempEnum.Cs:                 
+                   case (int)EnumClass.TempScaleType.Celsius:                 
                        alarm1Set = (int)(alarm1UpDown.Value * 10);
                        alarm2Set = (int)(alarm2UpDown.Value * 10);
                        break; 
 
-                   case (int)AlarmTempEnum.Fh:
+                   case (int)EnumClass.TempScaleType.Fahrenheit:
                        alarm1Set = (int)(Math.Round(((double)alarm1UpDown.Value - 32.0) * (5.0 / 9.0) * 10.0,0));
                        alarm2Set = (int)(Math.Round(((double)alarm2UpDown.Value - 32.0) * (5.0 / 9.0) * 10.0, 0));
                        break;
 
-                   case (int)AlarmTempEnum.Kelvin:
+                   case (int)EnumClass.TempScaleType.Kelvin:
                        alarm1Set = (int)(Math.Round(((double)alarm1UpDown.Value - 273.160) * 10.0,0));
                        alarm2Set = (int)(Math.Round(((double)alarm2UpDown.Value - 273.160) * 10.0,0));
                        break; 
@@ -2674,17 +2674,17 @@ namespace LORDEVIA
 
                switch (CurrentTempScaleType)
                {
-                   case (int)AlarmTempEnum.Cs:
+                   case (int)EnumClass.TempScaleType.Celsius:
                        alarm1Set = (int)alarm1UpDown.Value; 
                        alarm2Set = (int)alarm2UpDown.Value;
                        break;
 
-                   case (int)AlarmTempEnum.Fh:
+                   case (int)EnumClass.TempScaleType.Fahrenheit:
                        alarm1Set = (int)(Math.Round(((double)alarm1UpDown.Value - 32.0) * (5.0 / 9.0), 0));
                        alarm2Set = (int)(Math.Round(((double)alarm2UpDown.Value - 32.0) * (5.0 / 9.0), 0));
                        break;
 
-                   case (int)AlarmTempEnum.Kelvin:
+                   case (int)EnumClass.TempScaleType.Kelvin:
                        alarm1Set = (int)(Math.Round((double)alarm1UpDown.Value - 273.160, 0));
                        alarm2Set = (int)(Math.Round((double)alarm2UpDown.Value - 273.160, 0));
                        break;
@@ -2702,42 +2702,42 @@ namespace LORDEVIA
 
                 if (alarm1NoOutButton.Checked)
                 {
-                    alarm1Condition = (int)AlarmTPU.None;
+                    alarm1Condition = (int)EnumClass.AlarmStatus.NO_AL;
                 }
 
                 if (alarm1ErrorButton.Checked)
                 {
-                    alarm1Condition = (int)AlarmTPU.Error;
+                    alarm1Condition = (int)EnumClass.AlarmStatus.ERROR;
                 }
 
                 if (alarm1BelowButton.Checked)
                 {
-                    alarm1Condition = (int)AlarmTPU.Below;
+                    alarm1Condition = (int)EnumClass.AlarmStatus.AL_LOW;
                 }
 
                 if (alarm1OverButton.Checked)
                 {
-                    alarm1Condition = (int)AlarmTPU.Over;
+                    alarm1Condition = (int)EnumClass.AlarmStatus.AL_HIGH;
                 }
 
                 if (alarm2NoOutButton.Checked)
                 {
-                    alarm2Condition = (int)AlarmTPU.None;
+                    alarm2Condition = (int)EnumClass.AlarmStatus.NO_AL;
                 }
 
                 if (alarm2ErrorButton.Checked)
                 {
-                    alarm2Condition = (int)AlarmTPU.Error;
+                    alarm2Condition = (int)EnumClass.AlarmStatus.ERROR;
                 }
 
                 if (alarm2BelowButton.Checked)
                 {
-                    alarm2Condition = (int)AlarmTPU.Below;
+                    alarm2Condition = (int)EnumClass.AlarmStatus.AL_LOW;
                 }
 
                 if (alarm2OverButton.Checked)
                 {
-                    alarm2Condition = (int)AlarmTPU.Over;
+                    alarm2Condition = (int)EnumClass.AlarmStatus.AL_HIGH;
                 }
 
                 if (alarm1NoOutButton.Checked && alarm2NoOutButton.Checked)
@@ -2764,7 +2764,7 @@ namespace LORDEVIA
                                              alarm2Condition,  true);
 
 
-            if (!commandWait((byte)CommandNoTable.COM_SETALARM, "AlarmValue SET OK!", Util.PROGRESSVALUE50, 0))
+            if (!commandWait((byte)CommandClass.commandCode.setGetALARMInformationCommandR, "AlarmValue SET OK!", Util.PROGRESSVALUE50, 0))
             {
                 workerC = delegate
                 {
@@ -2787,7 +2787,7 @@ namespace LORDEVIA
 
             cc.setGetMeasureTemperatureOffsetCommand(commandNo, workSensorNo, workOffset, workRetryNo);
 
-            if (!commandWait((byte)CommandNoTable.COM_MEASURETEMPOFFSET, "OffsetValue SET OK!", Util.PROGRESSVALUE100, 0))
+            if (!commandWait((byte)CommandClass.commandCode.setGetMeasureTemeratureOffsetCommandR, "OffsetValue SET OK!", Util.PROGRESSVALUE100, 0))
             {
                 workerC = delegate
                 {
@@ -2983,7 +2983,7 @@ namespace LORDEVIA
                                              alarmCondition, alarmOutStyle, alarmImageSaveFlag, alarm1Condition, 
                                              alarm2Condition, false);
 
-            if (!commandAlarmReadWait((byte)CommandNoTable.COM_GETALARM, "AlarmValue Read OK!", Util.PROGRESSVALUE50, 0))
+            if (!commandAlarmReadWait((byte)CommandClass.commandCode.setGetALARMInformationCommandR, "AlarmValue Read OK!", Util.PROGRESSVALUE50, 0))
             {
                 workerC = delegate
                 {
@@ -3002,7 +3002,7 @@ namespace LORDEVIA
             byte workRetryNo = 0;
             cc.setGetMeasureTemperatureOffsetCommand(setGetFlag, sensorNo, workOffset, workRetryNo);
 
-            if (!commandAlarmReadWait((byte)CommandNoTable.COM_MEASURETEMPOFFSET, "OffsetValue Read OK!", Util.PROGRESSVALUE100, 0))
+            if (!commandAlarmReadWait((byte)CommandClass.commandCode.setGetMeasureTemeratureOffsetCommandR, "OffsetValue Read OK!", Util.PROGRESSVALUE100, 0))
             {
                 workerC = delegate
                 {
@@ -3049,7 +3049,7 @@ namespace LORDEVIA
 
                         workerC = delegate
                         {
-                            if (commandNo == (int)CommandNoTable.COM_MEASURETEMPOFFSET)
+                            if (commandNo == (int)CommandClass.commandCode.setGetMeasureTemeratureOffsetCommandR)
                             {
                                 offsetUpDown.Value = (decimal)commandC.AlarmFormSetOffsetValue;
                             }

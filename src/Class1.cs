@@ -562,13 +562,13 @@ namespace LORDEVIA
                     {
                         GraphDataClass graph = new GraphDataClass(
                                 inSensorNo: settingTmp.SensorNo,
-                                inX: settingTmp.RectX,
-                                inY: settingTmp.RectY,
-                                inWidth: settingTmp.Width,
-                                inHeight: settingTmp.Height,
+                                startX: settingTmp.RectX,
+                                startY: settingTmp.RectY,
+                                width: settingTmp.Width,
+                                height: settingTmp.Height,
                                 inAlarmFlag: settingTmp.AlarmFlag,
-                                inAlarm: settingTmp.AlarmValue,
-                                inHiLow: settingTmp.HiLowFlag,
+                                inAlarmValue: settingTmp.AlarmValue,
+                                inHighLowFlag: settingTmp.HiLowFlag,
                                 inSelectFunction: settingTmp.SelectFunction,
                                 inGraphColor: Color.FromName(settingTmp.LineColor)
                             )

@@ -74,7 +74,7 @@ namespace LORDEVIA
             cc.ByteDataArrayList = (ArrayList)workList.Clone();
             // Sends to the broadcast address, so every sensor reachable on the network receives
             // the list.
-            cc.SendIPAddress = System.Net.IPAddress.Broadcast;
+            cc.SendIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             cc.sendMethod();
         }
         
@@ -95,7 +95,7 @@ namespace LORDEVIA
         //SHOWメソッド
         public void Show()
         {
-            if (engineerF.getForm().IsDisposed)
+            if (((Form)engineerF.getForm()).IsDisposed)
             {
                 // A closed form is disposed, so a new one is created. Its handlers come from the
                 // rewiring below.
@@ -111,7 +111,7 @@ namespace LORDEVIA
             engineerF.CommandTransmitEvent += new EventHandler(this.commandTransmitButtonEvent);
             engineerF.SensorNoUpDownEvent = null;
             engineerF.SensorNoUpDownEvent += new EventHandler(this.sensorNoUpDown_ValueChangedEvent);
-            engineerF.getForm().Show();
+            ((Form)engineerF.getForm()).Show();
         }
     }
 }

@@ -29,6 +29,7 @@ namespace LORDEVIA
             AL1B_AL2A = 6,
             AL1A_AL2B = 9,
             AL1B_AL2B = 10,
+            NO_OUTPUT = 0x0C,   // 警報出力禁止
         }
 
         public enum AlarmStatus

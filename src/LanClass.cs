@@ -127,8 +127,15 @@ namespace LORDEVIA
                     //注意：送信したメッセージに対し相手からICMP（ポート未使用）エラーメッセージが返る
                     //      エラーを受信したソケットはシステムから「ConnectionReset」例外エラーを返される
                     //      他のクライアントの送受信に干渉しないよう対応コード行を記述
-                    udpClt.Client.IOControl(SIO_UDP_CONNRESET,
-                        byteTemp, null);
+                    //      （Windows以外では未対応のため、例外でも受信待受に進む）
+                    try
+                    {
+                        udpClt.Client.IOControl(SIO_UDP_CONNRESET,
+                            byteTemp, null);
+                    }
+                    catch
+                    {
+                    }
 
                     //　ｽﾚｯﾄﾞ排他制御初期画化
                     syncPoint = 0;

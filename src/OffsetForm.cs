@@ -57,18 +57,18 @@ namespace LORDEVIA
 
             // Cast to byte, so sensor numbers above 255 wrap.
             byte sensorNo = (byte)sensorList[sensorComboBox.SelectedIndex].SensorNo;
-            byte wflag = (byte)StringClass.DATA_SET;
+            byte wflag = (byte)SetReadEnum.Set;
             byte zoneNo = StringClass.NODATA_SET;
 
             switch (StringClass.selectedTemperatureScale)
             {
-                case (int)StringClass.DEGREE_C:
+                case (int)EnumClass.TempScaleType.Celsius:
                     temp = (double)offsetUpDown.Value;
                     break;
-                case (int)StringClass.DEGREE_F:
+                case (int)EnumClass.TempScaleType.Fahrenheit:
                     temp = (double)offsetUpDown.Value;
                     break;
-                case (int)StringClass.KELVIN:
+                case (int)EnumClass.TempScaleType.Kelvin:
                     temp = (double)offsetUpDown.Value;
                     break;
                 default:
@@ -149,7 +149,7 @@ namespace LORDEVIA
                 //送信エラーだったらプログレス解除
                 if (data_temp[(int)StringClass.COMMAND_RESULT] == StringClass.SENDERROR)
                 {
-                    offsetSetBar.Value = (int)StringClass.PROGRESS_0;
+                    offsetSetBar.Value = (int)Util.PROGRESSVALUE0;
                 }
 
                 // Only a two-field reply carries an offset value, in Celsius.
@@ -159,16 +159,16 @@ namespace LORDEVIA
 
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.DEGREE_C:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             offsetUpDown.Value = (decimal)offsettemp;
                             break;
-                        case (int)StringClass.DEGREE_F:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             // An offset is a difference, so Fahrenheit scales it by 1.8 with no
                             // +32: 5.0 gives 9.0. A result outside offsetUpDown's -128.0..128.0
                             // throws; for example, 80.0 gives 144.0.
                             offsetUpDown.Value = (decimal)Math.Round((1.8 * offsettemp), 1); //小数第1位で四捨五入
                             break;
-                        case (int)StringClass.KELVIN:
+                        case (int)EnumClass.TempScaleType.Kelvin:
                             offsetUpDown.Value = (decimal)Math.Round(offsettemp, 1);
                             break;
                         default:
@@ -186,19 +186,19 @@ namespace LORDEVIA
             double temp = 0;
 
             byte sensorNo = (byte)sensorList[sensorComboBox.SelectedIndex].SensorNo;
-            byte rflag = (byte)StringClass.DATA_GET;
+            byte rflag = (byte)SetReadEnum.Read;
             byte zoneNo = StringClass.NODATA_SET;
 
             switch (StringClass.selectedTemperatureScale)
             {
-                case (int)StringClass.DEGREE_C:
+                case (int)EnumClass.TempScaleType.Celsius:
                     temp = (double)offsetUpDown.Value;
                     break;
-                case (int)StringClass.DEGREE_F:
+                case (int)EnumClass.TempScaleType.Fahrenheit:
                     // Converted back from Fahrenheit to Celsius: 9.0 gives 5.0.
                     temp = Math.Round(((double)offsetUpDown.Value) / 1.8, 1); //小数第1位で四捨五入
                     break;
-                case (int)StringClass.KELVIN:
+                case (int)EnumClass.TempScaleType.Kelvin:
                     temp = (double)offsetUpDown.Value;
                     break;
                 default:

@@ -1148,7 +1148,7 @@ namespace LORDEVIA
                         break;
                 }
 
-                byte sensorno = sensorList[sensorComboBox.SelectedIndex].RotNo;
+                byte sensorno = (byte)sensorList[sensorComboBox.SelectedIndex].RotNo;
                 int startX = 0x00;
                 int startY = 0x00;
                 int endX = 0x00;

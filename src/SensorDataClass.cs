@@ -567,7 +567,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
                     drawFont.Dispose();
                     drawBrush.Dispose();
 				};
-				ControlUtilClass.SafelyOperated(SensorControl.getForm(), methodInvoker);
+				ControlUtilClass.SafelyOperated((Control)SensorControl.getForm(), methodInvoker);
             } else {
                 errorTimer.Enabled = false;
             }
@@ -1563,7 +1563,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
             }
 			// Tab pages belong to the UI thread. This method runs on the receive side, so the
 			// change is marshalled through the form.
-			ControlUtilClass.SafelyOperated(SensorControl.getForm(), methodInvoker);
+			ControlUtilClass.SafelyOperated((Control)SensorControl.getForm(), methodInvoker);
             setBmp();
             if (t0Flag == false && t1Flag == true ){
                 if (AlarmSaveStartFlag == true) {
@@ -1973,7 +1973,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 					};
 					break;
 			}
-			ControlUtilClass.SafelyOperated(SensorControl.getForm(), methodInvoker);
+			ControlUtilClass.SafelyOperated((Control)SensorControl.getForm(), methodInvoker);
 
 			// The screening values must be stored before setBmp, because EtSetBmp draws the area
 			// and label from these fields. This call also resets the area-alarm flag, so only
@@ -2417,7 +2417,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 					};
 					break;
 			}
-			ControlUtilClass.SafelyOperated(SensorControl.getForm(), methodInvoker);
+			ControlUtilClass.SafelyOperated((Control)SensorControl.getForm(), methodInvoker);
 
             // Must come before setBmp so that the frame colour and the label use this frame's
             // alarm flag and threshold.
@@ -2759,7 +2759,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
             MethodInvoker Delegate = new MethodInvoker(() => {
                 SensorTabPage.BackColor = Color.FromArgb(0,0, 0, 0);
             });
-            ControlUtilClass.SafelyOperated(SensorControl.getForm(), Delegate);
+            ControlUtilClass.SafelyOperated((Control)SensorControl.getForm(), Delegate);
         }
 		#endregion
 

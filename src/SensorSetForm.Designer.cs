@@ -333,7 +333,7 @@ namespace LORDEVIA
             IPAddress processDefaultGateway = IPAddress.Parse(gateATextBox.Text + "." + gateBTextBox.Text + "." + gateCTextBox.Text + "." + gateDTextBox.Text);
 
             // 送信IPアドレスの切り替え
-            commandClass.SendIPAddress = IPAddress.Broadcast;
+            commandClass.SendIPAddress = IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             MethodInvoker mi = delegate { LANSetMessageTextBox.Text = "Sensor Number Comand...."; };
             ControlUtilClass.SafelyOperated(this, mi);
             // 端末番号確認コマンド送信
@@ -405,7 +405,7 @@ namespace LORDEVIA
             int wait = 0;
             CommandClass commandClass = CommandClass.Instance;
 
-            commandClass.SendIPAddress = IPAddress.Broadcast;
+            commandClass.SendIPAddress = IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
 
             MethodInvoker mi;
             bool nextCommandBreakFlag = false;

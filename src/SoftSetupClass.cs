@@ -59,13 +59,13 @@ namespace LORDEVIA
         {
             try
             {
-                if (interfaceFlag && Properties.Settings.Default.interfaceFlag == (int)ReadWriteClass.ConnectType.USB)
+                if (interfaceFlag && Properties.Settings.Default.interfaceFlag == (int)EnumClass.interfaceList.USB)
                 {
                     SetupFileClass.readSensor(sensorListC, graphControlC.GraphList);
                     entrySensor();
                     entryGraph();
                 }
-                else if (!interfaceFlag && Properties.Settings.Default.interfaceFlag == (int)ReadWriteClass.ConnectType.LAN)
+                else if (!interfaceFlag && Properties.Settings.Default.interfaceFlag == (int)EnumClass.interfaceList.LAN)
                 {
                     SetupFileClass.readSensor(sensorListC, graphControlC.GraphList);
                     entrySensor();
@@ -137,19 +137,19 @@ namespace LORDEVIA
 
                 setSensorTab(tmpSensorDataClass);
 
-                if (Properties.Settings.Default.softUnit == (int)ReadWriteClass.TemeratureUnit.CELSIUS)
+                if (Properties.Settings.Default.softUnit == (int)EnumClass.TempScaleType.Celsius)
                 {
                     // Range limits per unit: 300 °C is 572 °F, −20 °C is −4 °F, and 253 K is −20
                     // °C. An unknown unit falls back to Celsius.
                     tmpSensorDataClass.SensorControl.setMaxRangeStatus(300, -20);
                     tmpSensorDataClass.SensorControl.setMinRangeStatus(300, -20);
                 }
-                else if (Properties.Settings.Default.softUnit == (int)ReadWriteClass.TemeratureUnit.FAHRENHEIT)
+                else if (Properties.Settings.Default.softUnit == (int)EnumClass.TempScaleType.Fahrenheit)
                 {
                     tmpSensorDataClass.SensorControl.setMaxRangeStatus(572, -4);
                     tmpSensorDataClass.SensorControl.setMinRangeStatus(572, -4);
                 }
-                else if (Properties.Settings.Default.softUnit == (int)ReadWriteClass.TemeratureUnit.KELVIN)
+                else if (Properties.Settings.Default.softUnit == (int)EnumClass.TempScaleType.Kelvin)
                 {
                     tmpSensorDataClass.SensorControl.setMaxRangeStatus(574, 253);
                     tmpSensorDataClass.SensorControl.setMinRangeStatus(574, 253);
@@ -262,7 +262,7 @@ namespace LORDEVIA
             System.Windows.Forms.TabPage tabPage1;
             tabPage1 = new TabPage();
             inSensorDataClass.CurrentTempScaleType = Properties.Settings.Default.softUnit;
-            Control tmpControl = inSensorDataClass.SensorControl.getForm();
+            Control tmpControl = (Control)inSensorDataClass.SensorControl.getForm();
             tmpControl.Width = sensorTabControl.Width - 16;
             tmpControl.Height = sensorTabControl.Height - 28;
             tabPage1.Controls.Add(tmpControl);

@@ -13,7 +13,7 @@ namespace LORDEVIA
         /// Loads every interface string, the font and the temperature unit labels for one language
         /// into the static fields of this class. The result is global: each call overwrites what
         /// the previous call set, so every open form must reread the fields after a language
-        /// change. An inLangNumber that matches no LangConst case falls through both switches, and
+        /// change. An inLangNumber that matches no Lang case falls through both switches, and
         /// all fields keep their previous values.
         /// </summary>
         public static void setStringClass(int inLangNumber)
@@ -24,7 +24,7 @@ namespace LORDEVIA
                 // Each language case assigns the whole set of strings again, so a field left out
                 // of one case keeps the text of whichever language was loaded before. Add every
                 // new field to all eight cases.
-                case (int)LangConst.JAP_NUM:
+                case (int)StringClass.Lang.Japanese:
                     // If setFont throws, the catch repeats the same call with the same name and
                     // size. An exception from that second call leaves the method before any string
                     // below is assigned.
@@ -481,7 +481,7 @@ namespace LORDEVIA
                     break;
                 // English case. The second switch treats English the same as HV, so both get
                 // identical unit labels.
-                case (int)LangConst.EN_NUM:
+                case (int)StringClass.Lang.English:
 				
                     try
                     {
@@ -927,7 +927,7 @@ namespace LORDEVIA
 //  解説　：英語ファイルの内容です。													       //
 //																							   //
 /////////////////////////////////////////////////////////////////////////////////////////////////
-                case (int)LangConst.HV_NUM:
+                case (int)StringClass.Lang.USA:
 				
                     // HV case. It uses the English help files and English text, but differs in a
                     // few strings such as AREADELTA, TIMEDELTA and PIXELEQ_ON/OFF.
@@ -1368,7 +1368,7 @@ namespace LORDEVIA
                     break;
                 // German case. DESTINATIONIP is not assigned here; see the note in the Japanese
                 // case.
-                case (int)LangConst.DE_NUM:
+                case (int)StringClass.Lang.German:
                     try
                     {
                         langStr = "MS UI Gochic";
@@ -1818,7 +1818,7 @@ namespace LORDEVIA
                     SERIALNO_READ_ERROR_MESSAGE = "Die Seriennummer ist ungültig.\r\nNummer gelesen:";
                     break;
                 // Italian case. DESTINATIONIP is not assigned here either.
-                case (int)LangConst.IT_NUM:
+                case (int)StringClass.Lang.Italia:
                     try
                     {
                         langStr = "MS UI Gochic";
@@ -2259,7 +2259,7 @@ namespace LORDEVIA
                 // This case assigns mostly the same strings as the Italian case, with Japanese and
                 // French text mixed in. Whatever is shown for this language comes only from these
                 // literals.
-                case (int)LangConst.FR_NUM:
+                case (int)StringClass.Lang.France:
                     try
                     {
                         langStr = "MS UI Gochic";
@@ -2697,7 +2697,7 @@ namespace LORDEVIA
                     break;
                 // This case also assigns mostly Italian and Japanese literals, plus a few Spanish
                 // ones. Changing its strings does not affect the Italian case.
-                case (int)LangConst.ES_NUM:
+                case (int)StringClass.Lang.Spain:
                     try
                     {
                         langStr = "MS UI Gochic";
@@ -3133,7 +3133,7 @@ namespace LORDEVIA
                     break;
                 // Korean case. It sets the same font as the other cases, so the Korean text
                 // depends on the system substituting glyphs from another font.
-                case (int)LangConst.KO_NUM:
+                case (int)StringClass.Lang.ROK:
                     try
                     {
                         langStr = "MS UI Gochic";
@@ -3504,7 +3504,7 @@ namespace LORDEVIA
                     break;
                 // Chinese is the only case that tries a different font first. If setting "SimSun"
                 // throws, the catch falls back to the font name used by every other case.
-                case (int)LangConst.CN_NUM:
+                case (int)StringClass.Lang.China:
                     try
                     {
                         langStr = "SimSun";
@@ -3891,20 +3891,20 @@ namespace LORDEVIA
             // Setting it afterwards leaves the labels in the old unit until the next call.
             switch (inLangNumber)
             {
-                case (int)LangConst.JAP_NUM:
+                case (int)StringClass.Lang.Japanese:
                     // Only Celsius and Fahrenheit are handled. Any other scale value, Kelvin
                     // included, leaves RANGEUNIT, VALUE1LABEL and VALUE2LABEL unchanged from the
                     // previous call.
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             // "˚" here is the ring-above character, not the degree sign. Code that
                             // compares or builds unit text must use the same character.
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "値[˚C]";
                             VALUE2LABEL = "値[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "値[˚F]";
                             VALUE2LABEL = "値[˚F]";
@@ -3912,63 +3912,63 @@ namespace LORDEVIA
                     }
                     break;
                 // English and HV share these labels through the stacked case labels.
-                case (int)LangConst.EN_NUM:
-                case (int)LangConst.HV_NUM:
+                case (int)StringClass.Lang.English:
+                case (int)StringClass.Lang.USA:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "Value[˚C]";
                             VALUE2LABEL = "Value[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "Value[˚F]";
                             VALUE2LABEL = "Value[˚F]";
                             break;
                     }
                     break;
-                case (int)LangConst.DE_NUM:
+                case (int)StringClass.Lang.German:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "Wert[˚C]";
                             VALUE2LABEL = "Wert[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "Wert[˚F]";
                             VALUE2LABEL = "Wert[˚F]";
                             break;
                     }
                     break;
-                case (int)LangConst.IT_NUM:
+                case (int)StringClass.Lang.Italia:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "Temp.[˚C]";
                             VALUE2LABEL = "Temp.[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "Temp.[˚F]";
                             VALUE2LABEL = "Temp.[˚F]";
                             break;
                     }
                     break;
-                case (int)LangConst.FR_NUM:
+                case (int)StringClass.Lang.France:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             // For these two languages the label is four asterisks followed by the
                             // unit, for example "****[˚C]".
                             VALUE1LABEL = "****[˚C]";
                             VALUE2LABEL = "****[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "****[˚F]";
                             VALUE2LABEL = "****[˚F]";
@@ -3976,30 +3976,30 @@ namespace LORDEVIA
                     }
                     break;
                 // Same labels as the case just before it.
-                case (int)LangConst.ES_NUM:
+                case (int)StringClass.Lang.Spain:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "****[˚C]";
                             VALUE2LABEL = "****[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "****[˚F]";
                             VALUE2LABEL = "****[˚F]";
                             break;
                     }
                     break;
-                case (int)LangConst.KO_NUM:
+                case (int)StringClass.Lang.ROK:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "온도[˚C]";
                             VALUE2LABEL = "온도[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "온도[˚F]";
                             VALUE2LABEL = "온도[˚F]";
@@ -4008,15 +4008,15 @@ namespace LORDEVIA
                     break;
                 // For Chinese the value column reads, for example, "温度[˚F]" when Fahrenheit is
                 // selected.
-                case (int)LangConst.CN_NUM:
+                case (int)StringClass.Lang.China:
                     switch (StringClass.selectedTemperatureScale)
                     {
-                        case (int)StringClass.Celsius:
+                        case (int)EnumClass.TempScaleType.Celsius:
                             RANGEUNIT = "˚C";
                             VALUE1LABEL = "温度[˚C]";
                             VALUE2LABEL = "温度[˚C]";
                             break;
-                        case (int)StringClass.Fahrenheit:
+                        case (int)EnumClass.TempScaleType.Fahrenheit:
                             RANGEUNIT = "˚F";
                             VALUE1LABEL = "温度[˚F]";
                             VALUE2LABEL = "温度[˚F]";

@@ -27,6 +27,14 @@ namespace LORDEVIA {
             Celsius = 0,
             Fahrenheit = 1
         }
+        public enum Culture {
+            PO = 9      // ポルトガル語（Langにない言語）
+        }
+        public const int ON = 1;                    // sc_ONOFFflg ON
+        public const byte NODATA_SET = 0;           // ユーザー/工場フラグなし
+        public const string NULLSTR = "";
+        public const int COMMAND_RESULT = 0;        // "OK,<値>" の結果
+        public const int COMMAND_INFORMATIONDATA = 1; // "OK,<値>" の値
         public enum PointNumber {
             Period = 0,
             Comma = 1

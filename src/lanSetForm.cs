@@ -167,7 +167,7 @@ namespace LORDEVIA
             setData[19] = 0x00;
             setData[20] = 0x00;
             setData[21] = 0x00;
-            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Broadcast;
+            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             this.communicationInterfaceC.send(setData);
         }
 
@@ -231,7 +231,7 @@ namespace LORDEVIA
             setData[19] = 0x00;
             setData[20] = 0x00;
             setData[21] = 0x00;
-            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Broadcast;
+            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             this.communicationInterfaceC.send(setData);
         }
 
@@ -291,7 +291,7 @@ namespace LORDEVIA
             setData[19] = 0x00;
             setData[20] = 0x00;
             setData[21] = 0x00;
-            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Broadcast;
+            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             this.communicationInterfaceC.send(setData);
         }
 
@@ -349,7 +349,7 @@ namespace LORDEVIA
             setData[19] = 0x00;
             setData[20] = 0x00;
             setData[21] = 0x00;
-            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Broadcast;
+            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             this.communicationInterfaceC.send(setData);
         }
 
@@ -408,7 +408,7 @@ namespace LORDEVIA
             setData[19] = 0x00;
             setData[20] = 0x00;
             setData[21] = 0x00;
-            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Broadcast;
+            this.communicationInterfaceC.InIPAddress = System.Net.IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
             this.communicationInterfaceC.send(setData);
         }
 

@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDEVIA.Tests
+{
+    public class GraphSetFormTests
+    {
+        private static T control<T>(GraphSetForm form, string name)
+        {
+            return (T)typeof(GraphSetForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        // Opens the dialog as GraphControlClass.graphSetMenuItemMethod does, adds an area average
+        // graph on the only sensor with interval 7, then presses Apply or Cancel.
+        private static GraphSetForm addGraph(List<SensorDataClass> sensors, ListView listView, string button)
+        {
+            GraphSetForm form = new GraphSetForm { SensorList = sensors, GraphList = GraphControlClass.Instance.GraphList, WorkListView = listView, GraphInterval = 5 };
+            form.Show();
+            control<ComboBox>(form, "functionComboBox").SelectedIndex = 1;
+            control<NumericUpDown>(form, "endXUpDown").Value = 10;
+            control<NumericUpDown>(form, "endYUpDown").Value = 20;
+            control<NumericUpDown>(form, "intervalUpDown").Value = 7;
+            control<Button>(form, "areaSetButton").PerformClick();
+            control<Button>(form, button).PerformClick();
+            form.Dispose();
+            return form;
+        }
+
+        [Fact]
+        public void ApplyChangesGraphListAndListViewButCancelDoesNot()
+        {
+            GraphControlClass graphControl = GraphControlClass.Instance;
+            ListView listView = (ListView)typeof(GraphControlClass).GetField("graphListView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graphControl);
+            List<GraphDataClass> graphList = graphControl.GraphList;
+            GraphDataClass existing = new GraphDataClass(0, 1, 2, 3, 4, false, 0.0, true, 0, Color.Red);
+            graphList.Add(existing);
+            graphControl.setList();
+            List<SensorDataClass> sensors = new List<SensorDataClass> { new SensorDataClass(48, 47, graphList) { SensorNo = 2 } };
+
+            GraphSetForm cancelled = addGraph(sensors, listView, "graphCancelButton");
+            Assert.Same(existing, Assert.Single(graphList));
+            Assert.Single(listView.Items);
+            Assert.Equal(5, cancelled.GraphInterval);
+
+            GraphSetForm applied = addGraph(sensors, listView, "graphSetButton");
+            Assert.Equal(DialogResult.OK, applied.DialogResult);
+            Assert.Same(graphList, graphControl.GraphList);
+            Assert.Equal(2, graphList.Count);
+            Assert.Equal(new Rectangle(1, 2, 3, 4), graphList[0].GraphRect);
+            Assert.Equal(2, graphList[1].SensorNo);
+            Assert.Equal(new Rectangle(0, 0, 10, 20), graphList[1].GraphRect);
+            Assert.Equal(1, graphList[1].SelectFunction);
+            Assert.Equal(2, listView.Items.Count);
+            Assert.Equal("3", listView.Items[1].SubItems[1].Text);
+            Assert.Equal("10", listView.Items[1].SubItems[4].Text);
+            Assert.Equal(7, applied.GraphInterval);
+        }
+    }
+}
