@@ -53,6 +53,10 @@ namespace LORDEVIA
         //LAN送信制御用ファイル選択イベント
         private void LANCommandDialogButtonEvent(Object sender, EventArgs e)
         {
+            lanSetForm lsf = new lanSetForm();
+            lsf.CommunicationInterfaceC = communicationInterfaceC;
+            lsf.ToSensorNo = (byte)sendSensorNo;
+            lsf.ShowDialog();
         }
 
         //コマンド送信設定 表示イベント

@@ -30,6 +30,7 @@ namespace LORDEVIA
         private CommunicationInterfaceClass communicationInterfaceC;
         private SensorListClass sensorListC = SensorListClass.Instance;
         private GraphControlClass graphControlC = GraphControlClass.Instance;
+        private SaveControlClass saveControlC = SaveControlClass.Instance;
         private DebugFormControlClass debugFormC = new DebugFormControlClass();
         //警報時画像の受信中データ
         private SetTempClass alarmImageSetTempC;
@@ -54,6 +55,7 @@ namespace LORDEVIA
         private void InitializeComponent()
         {
             fileMenu = addMenu(mainMenuStrip.Items, null);
+            fileMenu.DropDownOpening += new EventHandler(fileMenu_DropDownOpening);
             saveStartMenu = addMenu(fileMenu.DropDownItems, saveStartMenu_Click);
             saveStopMenu = addMenu(fileMenu.DropDownItems, saveStopMenu_Click);
             saveSetMenu = addMenu(fileMenu.DropDownItems, saveSetMenu_Click);
@@ -221,6 +223,7 @@ namespace LORDEVIA
             SoftSetupClass.Instance.setup(cc.SerialFlag);
             SetupFileClass.writeSoftData((int)(cc.SerialFlag ? EnumClass.interfaceList.USB : EnumClass.interfaceList.LAN), Properties.Settings.Default.softUnit);
             graphControlC.SensorList = sensorListC.SensorDataList;
+            graphControlC.SaveFolder = saveControlC.Folder;
             omittingPropertyMenu.Checked = Properties.Settings.Default.isOmittingPreferences;
             autoMenu.Checked = sensorListC.getEntrySensorCount() > 0 && sensorListC.SensorDataList[0].AutoRangeFlag;
             manualMenu.Checked = !autoMenu.Checked;
@@ -237,6 +240,7 @@ namespace LORDEVIA
             foreach (SensorDataClass sdc in sensorListC.SensorDataList)
             {
                 setDisplayFlag(sdc);
+                saveControlC.SetSaveDelegates(sdc);
             }
             setFourTabFlag();
             graphControlC.setList();
@@ -313,16 +317,49 @@ namespace LORDEVIA
         #endregion
 
         #region 保存
+        //保存中は開始できず、停止のみできる（時間指定の保存は自動で停止する）
+        private void fileMenu_DropDownOpening(object sender, EventArgs e)
+        {
+            saveStartMenu.Enabled = !saveControlC.IsSaving;
+            saveStopMenu.Enabled = saveControlC.IsSaving;
+        }
+
         private void saveStartMenu_Click(object sender, EventArgs e)
         {
+            if (!saveControlC.IsSetUp)
+            {
+                MessageBox.Show(this, StringClass.SAVENOSETUPMESSAGE);
+                return;
+            }
+            saveControlC.StartSave();
         }
 
         private void saveStopMenu_Click(object sender, EventArgs e)
         {
+            saveControlC.StopSave();
         }
 
         private void saveSetMenu_Click(object sender, EventArgs e)
         {
+            if (saveControlC.IsSaving)
+            {
+                MessageBox.Show(this, StringClass.MESSAGE_A);
+                return;
+            }
+            saveForm saveF = new saveForm();
+            saveF.SensorList = sensorListC.SensorDataList;
+            saveF.Interval = saveControlC.Interval;
+            saveF.Mode = saveControlC.Mode;
+            saveF.SetTime = saveControlC.SetTime;
+            saveF.CsvFlag = saveControlC.CsvFlag;
+            saveF.BmpFlag = saveControlC.BmpFlag;
+            saveF.TxtFlag = saveControlC.TxtFlag;
+            saveF.Folder = saveControlC.Folder;
+            saveF.StartTime = saveControlC.StartTime;
+            saveF.StopTime = saveControlC.StopTime;
+            saveF.SaveDataSetD = new saveForm.saveDataSetDel(saveControlC.SaveDataSet);
+            saveF.ShowDialog(this);
+            graphControlC.SaveFolder = saveControlC.Folder;
         }
         #endregion
 

@@ -57,6 +57,8 @@ namespace LORDEVIA.Tests
             Assert.Equal("3", listView.Items[1].SubItems[1].Text);
             Assert.Equal("10", listView.Items[1].SubItems[4].Text);
             Assert.Equal(7, applied.GraphInterval);
+            graphList.Clear();
+            graphControl.setList();
         }
     }
 }

@@ -1,0 +1,62 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LORDEVIA.Tests
+{
+    [Collection("LAN")]
+    public class AlarmImageTests
+    {
+        private readonly LanFixture fixture;
+
+        public AlarmImageTests(LanFixture inFixture)
+        {
+            fixture = inFixture;
+        }
+
+        // One 0x60 packet of sensor 1 as the sensor sends its stored alarm image ([7] = 'A').
+        private static byte[] packet(int inLine, int[] inValues)
+        {
+            int n = 8 + 2 * inValues.Length;
+            byte[] p = new byte[n + 6];
+            p[0] = 0x7f; p[1] = 0x63; p[2] = (byte)(n >> 8); p[3] = (byte)n;
+            p[4] = 0x60; p[5] = 0x03; p[6] = 1; p[7] = (byte)'A'; p[10] = (byte)(inLine >> 8); p[11] = (byte)inLine;
+            for (int i = 0; i < inValues.Length; i++)
+            {
+                p[12 + 2 * i] = (byte)(inValues[i] >> 8);
+                p[13 + 2 * i] = (byte)inValues[i];
+            }
+            p[4 + n] = 0x80;
+            for (int i = 0; i <= 4 + n; i++)
+            {
+                p[5 + n] ^= p[i];
+            }
+            return p;
+        }
+
+        [Fact]
+        public void TheReceivedAlarmImageOpensInImageCheckForm()
+        {
+            for (int line = 0; line < 48; line++)
+            {
+                int[] values = Enumerable.Repeat(250, 50).ToArray();
+                values[6] = line == 8 ? 366 : 250;
+                CommandClass.Instance.dataReflesh(packet(line, values));
+            }
+            CommandClass.Instance.dataReflesh(packet(48, new[] { 250, 250, 250 }));
+
+            Form imageCheckForm = null;
+            Assert.True(LanFixture.WaitFor(() => (imageCheckForm = Application.OpenForms.OfType<ImageCheckForm>().FirstOrDefault()) != null));
+            SetTempClass setTempC = (SetTempClass)typeof(ImageCheckForm).GetField("alarmImageSetTempC", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(imageCheckForm);
+            Assert.Equal(36.6, setTempC.SensorTemp[5, 7], 3);
+            Assert.Equal(25.0, setTempC.SensorTemp[47, 46], 3);
+            Assert.Equal(36.6, setTempC.RangeMax, 3);
+            fixture.Ui(imageCheckForm.Close);
+            // The live stream the image request stopped is restarted; stop it again.
+            SensorDataClass sdc = SensorListClass.Instance.getSensorData(1);
+            fixture.Ui(() => { sdc.RunButtonFlag = true; sdc.controlButtonClickMethod(null, EventArgs.Empty); });
+        }
+    }
+}
