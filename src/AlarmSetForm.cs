@@ -2761,7 +2761,7 @@ namespace LORDEVIA
             cc.setGetALARMInformationCommand(commandNo, workSensorNo, receiveFlag, areaStartX, areaEndX, 
                                              areaStartY, areaEndY, alarm1Set, alarm2Set, alarmOutFlag, 
                                              alarmCondition, alarmOutStyle, alarmImageSaveFlag, alarm1Condition, 
-                                             alarm2Condition,  true);
+                                             alarm2Condition, Settings.Default.tpuFlag != (int)EnumClass.LORDEVIAModeFlag.LORDEVIA);
 
 
             if (!commandWait((byte)CommandClass.commandCode.setGetALARMInformationCommandR, "AlarmValue SET OK!", Util.PROGRESSVALUE50, 0))

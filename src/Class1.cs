@@ -372,7 +372,11 @@ namespace LORDEVIA
                     ColorNo = sensorTmp.ColorNo,
                     SaveFlag = sensorTmp.SaveFlag,
                     RotNo = sensorTmp.RotNo,
-                    FrameAveFlag = sensorTmp.FrameAveFlag
+                    FrameAveFlag = sensorTmp.FrameAveFlag,
+                    AverageCount = sensorTmp.AverageCount,
+                    SmoothFlag = sensorTmp.SmoothFlag,
+                    MedianFlag = sensorTmp.MedianFlag,
+                    SelfResetTimerInterval = sensorTmp.SelfResetTimer_interval
                 };
                 sensorList.Add(sensorSettingTmp);
             }

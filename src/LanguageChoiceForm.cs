@@ -51,10 +51,10 @@ namespace LORDEVIA
             langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0411).DisplayName);
             langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0809).DisplayName);
             langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0409).DisplayName);
-            langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0407).DisplayName);
-            langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0410).DisplayName);
             langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0412).DisplayName);
             langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0804).DisplayName);
+            langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0407).DisplayName);
+            langComboBox.Items.Add(CultureInfo.GetCultureInfo(0x0410).DisplayName);
         }
 
         /// <summary>

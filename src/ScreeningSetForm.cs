@@ -1584,7 +1584,7 @@ namespace LORDEVIA
             // so that first call returns without touching the count.
             if (sensorList != null)
             {
-                sc_No = sensorList[sensorComboBox.SelectedIndex].SensorNo;
+                sc_No = sensorComboBox.SelectedIndex;
             }
             else
             {
@@ -2001,13 +2001,12 @@ namespace LORDEVIA
                 exStartY = (byte)(exWorkStartY + 0x01);
                 exEndX = (byte)(exWorkEndX + 0x01);
                 exEndY = (byte)(exWorkEndY + 0x01);
-                if ((Properties.Settings.Default.tpuFlag == 1) || (Properties.Settings.Default.tpuFlag == 2))
                 {
                     switch (sensorList[sensorComboBox.SelectedIndex].CurrentTempScaleType)
                     {
                         case 0:
-                            // With tpuFlag 1 or 2 the device takes temperatures in tenths of a
-                            // degree Celsius, converted from whatever scale the sensor reports.
+                            // The device takes temperatures in tenths of a degree Celsius (the
+                            // read path divides by 10), converted from the sensor's scale.
                             // Example: 36.5 °C gives 365. 97.7 °F gives (97.7 - 32) * 5/9 * 10 =
                             // 365. 309.7 K gives (309.7 - 273.16) * 10 = 365.4, rounded to 365.
                             sc_StandardVal = (int)(ScreeningValueUpDown.Value * 10);
@@ -2020,26 +2019,6 @@ namespace LORDEVIA
                         case 2:
                             sc_StandardVal = (int)Math.Round((((double)ScreeningValueUpDown.Value - 273.16) * 10), 0);
                             sc_WarningVal = (int)Math.Round((((double)AlarmValueUpDown.Value - 273.16) * 10), 0);
-                            break;
-                    }
-                }
-                else
-                {
-                    // For other tpuFlag values the same conversions are sent in whole degrees.
-                    // Example: 36.5 °C truncates to 36 and 97.7 °F rounds to 37.
-                    switch (sensorList[sensorComboBox.SelectedIndex].CurrentTempScaleType)
-                    {
-                        case 0:
-                            sc_StandardVal = (int)ScreeningValueUpDown.Value;
-                            sc_WarningVal = (int)AlarmValueUpDown.Value;
-                            break;
-                        case 1:
-                            sc_StandardVal = (int)Math.Round((((double)ScreeningValueUpDown.Value - 32) * (5.0 / 9.0)), 0);
-                            sc_WarningVal = (int)Math.Round((((double)AlarmValueUpDown.Value - 32) * (5.0 / 9.0)), 0);
-                            break;
-                        case 2:
-                            sc_StandardVal = (int)Math.Round(((double)ScreeningValueUpDown.Value - 273.16), 0);
-                            sc_WarningVal = (int)Math.Round(((double)AlarmValueUpDown.Value - 273.16), 0);
                             break;
                     }
                 }

@@ -115,6 +115,7 @@ namespace LORDEVIA
             MethodInvoker inv = delegate
             {
                 emissivitySetButton.Enabled = inBool;
+                cancelButton.Enabled = inBool;
                 // Hiding the control box keeps the user from closing the form while a send is
                 // running.
                 this.ControlBox = inBool;

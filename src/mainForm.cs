@@ -223,7 +223,11 @@ namespace LORDEVIA
             SoftSetupClass.Instance.setup(cc.SerialFlag);
             SetupFileClass.writeSoftData((int)(cc.SerialFlag ? EnumClass.interfaceList.USB : EnumClass.interfaceList.LAN), Properties.Settings.Default.softUnit);
             graphControlC.SensorList = sensorListC.SensorDataList;
+            //グラフ画面を開く前からタイマーで記録する（グラフがなければタイマーは止まる）
+            graphControlC.setGraphControlClass();
+            graphControlC.GraphTimer.Enabled = true;
             graphControlC.SaveFolder = saveControlC.Folder;
+            System.IO.Directory.CreateDirectory(saveControlC.Folder);
             omittingPropertyMenu.Checked = Properties.Settings.Default.isOmittingPreferences;
             autoMenu.Checked = sensorListC.getEntrySensorCount() > 0 && sensorListC.SensorDataList[0].AutoRangeFlag;
             manualMenu.Checked = !autoMenu.Checked;
@@ -237,24 +241,28 @@ namespace LORDEVIA
         /// </summary>
         private void setSensors()
         {
+            setDisplayFlag();
             foreach (SensorDataClass sdc in sensorListC.SensorDataList)
             {
-                setDisplayFlag(sdc);
                 saveControlC.SetSaveDelegates(sdc);
             }
             setFourTabFlag();
             graphControlC.setList();
         }
 
-        private void setDisplayFlag(SensorDataClass sdc)
+        //表示メニューの状態を全センサへ
+        private void setDisplayFlag()
         {
-            sdc.AutoRangeFlag = autoMenu.Checked;
-            sdc.MaxFlag = maxMenu.Checked;
-            sdc.MinFlag = minMenu.Checked;
-            sdc.SensorAlarmAreaDrawFlag = alarmAreaDrawMenu.Checked;
-            sdc.ExMaxFlag = exMaxMenu.Checked;
-            sdc.ExMinFlag = exMinMenu.Checked;
-            sdc.BeepFlag = beepMenu.Checked;
+            foreach (SensorDataClass sdc in sensorListC.SensorDataList)
+            {
+                sdc.AutoRangeFlag = autoMenu.Checked;
+                sdc.MaxFlag = maxMenu.Checked;
+                sdc.MinFlag = minMenu.Checked;
+                sdc.SensorAlarmAreaDrawFlag = alarmAreaDrawMenu.Checked;
+                sdc.ExMaxFlag = exMaxMenu.Checked;
+                sdc.ExMinFlag = exMinMenu.Checked;
+                sdc.BeepFlag = beepMenu.Checked;
+            }
         }
 
         //サーミスタ温度表示（ThermistorFlagを立てる画面はない）
@@ -293,13 +301,13 @@ namespace LORDEVIA
         {
             autoMenu.Checked = sender == autoMenu;
             manualMenu.Checked = !autoMenu.Checked;
-            setSensors();
+            setDisplayFlag();
         }
 
         private void displayMenu_Click(object sender, EventArgs e)
         {
             ((ToolStripMenuItem)sender).Checked = !((ToolStripMenuItem)sender).Checked;
-            setSensors();
+            setDisplayFlag();
         }
 
         private void windowSizeMenu_Click(object sender, EventArgs e)
@@ -550,6 +558,8 @@ namespace LORDEVIA
             {
                 return;
             }
+            //設定画面の送信先を変えないよう戻す
+            System.Net.IPAddress sendIPAddress = cc.SendIPAddress;
             foreach (SensorDataClass sdc in sensorListC.SensorDataList)
             {
                 if ((DateTime.Now - sdc.LastSendTime).TotalMinutes >= sdc.SelfResetTimer_interval)
@@ -560,6 +570,7 @@ namespace LORDEVIA
                     sdc.LastSendTime = DateTime.Now;
                 }
             }
+            cc.SendIPAddress = sendIPAddress;
         }
 
         /// <summary>

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace LORDEVIA.Tests
 {
+    [Collection("LAN")]
     public class GraphSetFormTests
     {
         private static T control<T>(GraphSetForm form, string name)

@@ -36,6 +36,7 @@ namespace LORDEVIA.Tests
                 Form.Shown += delegate { shown.Set(); };
                 Application.Run(Form);
             });
+            uiThread.IsBackground = true;
             uiThread.SetApartmentState(ApartmentState.STA);
             uiThread.Start();
             Assert.True(shown.WaitOne(30000));

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace LORDEVIA.Tests
 {
+    [Collection("LAN")]
     public class SaveControlClassTests
     {
         private const int SENSORNO = 90;
@@ -21,7 +22,7 @@ namespace LORDEVIA.Tests
             SensorDataClass sensor = SensorListClass.Instance.getSensorData(SENSORNO);
             if (sensor == null)
             {
-                sensor = new SensorDataClass(48, 47, new List<GraphDataClass>()) { SensorNo = SENSORNO, ColorNo = 1, SaveFlag = true };
+                sensor = new SensorDataClass(48, 47, new List<GraphDataClass>()) { SensorNo = SENSORNO, SensorIP = System.Net.IPAddress.Parse("127.0.0.2"), ColorNo = 1, SaveFlag = true };
                 SensorListClass.Instance.setSensorData(sensor);
                 SaveControlClass.Instance.SetSaveDelegates(sensor);
             }
