@@ -33,10 +33,13 @@ namespace LORDEVIA.Tests
 
         // What a click run without waiting threw (BeginInvoke would keep it to itself).
         private static Exception uiError;
+        // Clicks started without waiting that have not returned yet.
+        private static int pending;
 
         /// <summary>Runs a click on the UI thread without waiting; what it throws shows in Others().</summary>
         public static void Later(this LanFixture f, Action click)
         {
+            System.Threading.Interlocked.Increment(ref pending);
             f.Form.BeginInvoke((Action)(() =>
             {
                 try
@@ -46,6 +49,10 @@ namespace LORDEVIA.Tests
                 catch (Exception e)
                 {
                     uiError = e;
+                }
+                finally
+                {
+                    System.Threading.Interlocked.Decrement(ref pending);
                 }
             }));
         }
@@ -68,6 +75,8 @@ namespace LORDEVIA.Tests
         {
             f.Ui(() => form.C<Button>(button).PerformClick());
             Assert.True(f.Closed(form), button + " did not close " + form.Name + "; open: " + f.Others());
+            // the menu handler that opened a modal dialog goes on after it closes
+            Assert.True(LanFixture.WaitFor(() => pending == 0), "a click did not return; open: " + f.Others());
         }
 
         /// <summary>Waits for an open form of type T.</summary>

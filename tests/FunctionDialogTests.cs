@@ -98,8 +98,9 @@ namespace LORDEVIA.Tests
             ListView rows = graphs.C<ListView>("graphListView");
             ToolStripMenuItem maxMenu = f.Field<ToolStripMenuItem>("maxMenu");
             GraphDataClass corner = new GraphDataClass(1, 0, 0, 0, 0, false, 0, true, 0, Color.Red);   // spot at 0,0 of sensor 1
-            // a zone listed as at start; then a display setting is switched on and off again
-            f.Ui(() => { graphs.GraphList.Clear(); rows.Items.Clear(); graphs.GraphList.Add(corner); graphs.setList(); });
+            // a zone listed and recorded as after the zone setup dialog; then a display setting
+            // is switched on and off again
+            f.Ui(() => { graphs.GraphList.Clear(); rows.Items.Clear(); graphs.GraphList.Add(corner); graphs.setList(); graphs.GraphTimer.Enabled = true; });
             f.Ui(() => { maxMenu.PerformClick(); maxMenu.PerformClick(); });
             SensorDataClass sdc = SensorListClass.Instance.getSensorData(1);
             f.Run(sdc, true);
@@ -153,8 +154,6 @@ namespace LORDEVIA.Tests
             {
                 f.Ui(offset.Close);
                 preferences(2057, 0, true);
-                // what the rebuild loses today, so that later tests find the fixture's sensors
-                Dialogs.Sensors.ForEach(s => { s.AverageCount = 2; s.SelfResetTimer_interval = 1; });
             }
         }
 

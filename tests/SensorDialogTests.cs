@@ -163,10 +163,7 @@ namespace LORDEVIA.Tests
             f.WaitText(form.C<Control>("LANSetMessageTextBox"), "ALL SET OK!", 60000);
             Assert.Equal(new byte[] { 127, 0, 0, 2, 255, 255, 0, 0, 127, 0, 0, 1 },
                 new[] { 0xc1, 0xd1, 0xe1 }.SelectMany(code => f.Sensor.Stored(0, code).Skip(10).Take(4)));
-            // closed from its title bar: Cancel comes back only in RunWorkerCompleted, which
-            // Mono posts to the first thread that made a control (another test's, in a full run)
-            f.Ui(form.Close);
-            Assert.True(f.Closed(form), f.Others());
+            f.CloseWith(form, "setCancelButton");
         }
 
         // Registering the sensors anew replaces every SensorDataClass; the new ones must be set
