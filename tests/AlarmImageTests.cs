@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -49,7 +48,7 @@ namespace LORDEVIA.Tests
 
             Form imageCheckForm = null;
             Assert.True(LanFixture.WaitFor(() => (imageCheckForm = Application.OpenForms.OfType<ImageCheckForm>().FirstOrDefault()) != null));
-            SetTempClass setTempC = (SetTempClass)typeof(ImageCheckForm).GetField("alarmImageSetTempC", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(imageCheckForm);
+            SetTempClass setTempC = imageCheckForm.C<SetTempClass>("alarmImageSetTempC");
             Assert.Equal(36.6, setTempC.SensorTemp[5, 7], 3);
             Assert.Equal(25.0, setTempC.SensorTemp[47, 46], 3);
             Assert.Equal(36.6, setTempC.RangeMax, 3);

@@ -19,7 +19,7 @@ namespace LORDEVIA.Tests
             return (T)f.Form.Invoke(func);
         }
 
-        /// <summary>A private field (a control) of a form.</summary>
+        /// <summary>A private field of an object, e.g. a control of a form or a menu item of the main window.</summary>
         public static T C<T>(this object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Any).GetValue(owner);
@@ -28,7 +28,7 @@ namespace LORDEVIA.Tests
         /// <summary>Clicks a menu item of the main window without waiting, so a modal dialog may open.</summary>
         public static void Menu(this LanFixture f, string item)
         {
-            Later(f, () => f.Field<ToolStripMenuItem>(item).PerformClick());
+            Later(f, () => f.Form.C<ToolStripMenuItem>(item).PerformClick());
         }
 
         // What a click run without waiting threw (BeginInvoke would keep it to itself).

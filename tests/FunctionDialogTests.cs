@@ -96,7 +96,7 @@ namespace LORDEVIA.Tests
         {
             GraphControlClass graphs = GraphControlClass.Instance;
             ListView rows = graphs.C<ListView>("graphListView");
-            ToolStripMenuItem maxMenu = f.Field<ToolStripMenuItem>("maxMenu");
+            ToolStripMenuItem maxMenu = f.Form.C<ToolStripMenuItem>("maxMenu");
             GraphDataClass corner = new GraphDataClass(1, 0, 0, 0, 0, false, 0, true, 0, Color.Red);   // spot at 0,0 of sensor 1
             // a zone listed and recorded as after the zone setup dialog; then a display setting
             // is switched on and off again
@@ -135,7 +135,7 @@ namespace LORDEVIA.Tests
         [Fact]
         public void PreferencesChangeLanguageAndUnitInEveryOpenWindow()
         {
-            ToolStripMenuItem hideMenu = f.Field<ToolStripMenuItem>("omittingPropertyMenu"), offsetMenu = f.Field<ToolStripMenuItem>("offsetMenu");
+            ToolStripMenuItem hideMenu = f.Form.C<ToolStripMenuItem>("omittingPropertyMenu"), offsetMenu = f.Form.C<ToolStripMenuItem>("offsetMenu");
             f.Ui(() => hideMenu.PerformClick());
             Assert.False(Settings.Default.isOmittingPreferences);
             OffsetForm offset = f.Open<OffsetForm>("offsetMenu");
@@ -172,7 +172,7 @@ namespace LORDEVIA.Tests
         [Fact]
         public void LanguageSwitchesTheMenusToTheChosenLanguage()
         {
-            ToolStripMenuItem offsetMenu = f.Field<ToolStripMenuItem>("offsetMenu");
+            ToolStripMenuItem offsetMenu = f.Form.C<ToolStripMenuItem>("offsetMenu");
             string english = f.OnUi(() => offsetMenu.Text);
             try
             {

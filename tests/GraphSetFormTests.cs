@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,23 +8,18 @@ namespace LORDEVIA.Tests
     [Collection("LAN")]
     public class GraphSetFormTests
     {
-        private static T control<T>(GraphSetForm form, string name)
-        {
-            return (T)typeof(GraphSetForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
         // Opens the dialog as GraphControlClass.graphSetMenuItemMethod does, adds an area average
         // graph on the only sensor with interval 7, then presses Apply or Cancel.
         private static GraphSetForm addGraph(List<SensorDataClass> sensors, ListView listView, string button)
         {
             GraphSetForm form = new GraphSetForm { SensorList = sensors, GraphList = GraphControlClass.Instance.GraphList, WorkListView = listView, GraphInterval = 5 };
             form.Show();
-            control<ComboBox>(form, "functionComboBox").SelectedIndex = 1;
-            control<NumericUpDown>(form, "endXUpDown").Value = 10;
-            control<NumericUpDown>(form, "endYUpDown").Value = 20;
-            control<NumericUpDown>(form, "intervalUpDown").Value = 7;
-            control<Button>(form, "areaSetButton").PerformClick();
-            control<Button>(form, button).PerformClick();
+            form.C<ComboBox>("functionComboBox").SelectedIndex = 1;
+            form.C<NumericUpDown>("endXUpDown").Value = 10;
+            form.C<NumericUpDown>("endYUpDown").Value = 20;
+            form.C<NumericUpDown>("intervalUpDown").Value = 7;
+            form.C<Button>("areaSetButton").PerformClick();
+            form.C<Button>(button).PerformClick();
             form.Dispose();
             return form;
         }
@@ -34,7 +28,7 @@ namespace LORDEVIA.Tests
         public void ApplyChangesGraphListAndListViewButCancelDoesNot()
         {
             GraphControlClass graphControl = GraphControlClass.Instance;
-            ListView listView = (ListView)typeof(GraphControlClass).GetField("graphListView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(graphControl);
+            ListView listView = graphControl.C<ListView>("graphListView");
             List<GraphDataClass> graphList = graphControl.GraphList;
             GraphDataClass existing = new GraphDataClass(0, 1, 2, 3, 4, false, 0.0, true, 0, Color.Red);
             graphList.Add(existing);

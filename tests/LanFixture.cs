@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using LORDEVIA.Properties;
@@ -51,12 +50,6 @@ namespace LORDEVIA.Tests
         public void Ui(Action action)
         {
             Form.Invoke(action);
-        }
-
-        /// <summary>A private field of the main window, e.g. a menu item.</summary>
-        public T Field<T>(string name)
-        {
-            return (T)typeof(mainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
         }
 
         public static bool WaitFor(Func<bool> condition, int timeoutMs = 15000)

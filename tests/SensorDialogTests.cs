@@ -172,7 +172,7 @@ namespace LORDEVIA.Tests
         public void IpRegistrationRebuildsTheSensorsWiredAsAtStart()
         {
             List<SensorDataClass> before = Dialogs.Sensors.ToList();
-            ToolStripMenuItem maxMenu = f.Field<ToolStripMenuItem>("maxMenu");
+            ToolStripMenuItem maxMenu = f.Form.C<ToolStripMenuItem>("maxMenu");
             f.Ui(() => maxMenu.PerformClick());
             try
             {
@@ -181,7 +181,7 @@ namespace LORDEVIA.Tests
                 f.Answer();   // the zone graphs are lost
                 Assert.True(f.Closed(form), f.Others());
                 Assert.True(LanFixture.WaitFor(() => f.OnUi(() => Dialogs.Sensors.Count == 2 && !Dialogs.Sensors.Intersect(before).Any() && Dialogs.Sensors.All(s => s.MaxFlag))));
-                TabControl tabs = f.Field<TabControl>("sensorTabControl");
+                TabControl tabs = f.Form.C<TabControl>("sensorTabControl");
                 Assert.Equal(new[] { "0", "1", ConstClass.FOURTABPAGENAME }, f.OnUi(() => tabs.TabPages.Cast<TabPage>().Select(t => t.Name).ToArray()));
 
                 SensorDataClass sdc = SensorListClass.Instance.getSensorData(1);

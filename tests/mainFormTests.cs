@@ -17,7 +17,7 @@ namespace LORDEVIA.Tests
         [Fact]
         public void StartupBuildsTheSensorTabsAndRunDrawsTheSensorsFrames()
         {
-            TabControl tabs = fixture.Field<TabControl>("sensorTabControl");
+            TabControl tabs = fixture.Form.C<TabControl>("sensorTabControl");
             Assert.Equal(new[] { "0", "1", ConstClass.FOURTABPAGENAME }, new[] { tabs.TabPages[0].Name, tabs.TabPages[1].Name, tabs.TabPages[2].Name });
             Assert.Equal(StringClass.FORMNAME, fixture.Form.Text);
             SensorDataClass sdc = SensorListClass.Instance.getSensorData(1);
@@ -35,17 +35,17 @@ namespace LORDEVIA.Tests
         [Fact]
         public void TheCombinedTabAndTheDisplayMenusSetTheFlagsOfEverySensor()
         {
-            TabControl tabs = fixture.Field<TabControl>("sensorTabControl");
+            TabControl tabs = fixture.Form.C<TabControl>("sensorTabControl");
             fixture.Ui(() => tabs.SelectedIndex = 2);
             Assert.All(SensorListClass.Instance.SensorDataList, sdc => Assert.True(sdc.FourTabFlag));
             fixture.Ui(() => tabs.SelectedIndex = 0);
             Assert.All(SensorListClass.Instance.SensorDataList, sdc => Assert.False(sdc.FourTabFlag));
 
-            fixture.Ui(() => fixture.Field<ToolStripMenuItem>("autoMenu").PerformClick());
-            fixture.Ui(() => fixture.Field<ToolStripMenuItem>("maxMenu").PerformClick());
+            fixture.Ui(() => fixture.Form.C<ToolStripMenuItem>("autoMenu").PerformClick());
+            fixture.Ui(() => fixture.Form.C<ToolStripMenuItem>("maxMenu").PerformClick());
             Assert.All(SensorListClass.Instance.SensorDataList, sdc => Assert.True(sdc.AutoRangeFlag && sdc.MaxFlag && !sdc.MinFlag));
-            fixture.Ui(() => fixture.Field<ToolStripMenuItem>("manualMenu").PerformClick());
-            fixture.Ui(() => fixture.Field<ToolStripMenuItem>("maxMenu").PerformClick());
+            fixture.Ui(() => fixture.Form.C<ToolStripMenuItem>("manualMenu").PerformClick());
+            fixture.Ui(() => fixture.Form.C<ToolStripMenuItem>("maxMenu").PerformClick());
             Assert.All(SensorListClass.Instance.SensorDataList, sdc => Assert.False(sdc.AutoRangeFlag || sdc.MaxFlag));
         }
     }
