@@ -461,13 +461,13 @@ namespace LORDEVIA
                 }
                 else
                 {
-                    Properties.Settings.Default.saveFolderData = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\LORDEVIA02";
+                    Properties.Settings.Default.saveFolderData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "LORDEVIA02");
                     saveFolder = Properties.Settings.Default.saveFolderData;
                 }
             }
             else
             {
-                Properties.Settings.Default.saveFolderData = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\LORDEVIA02";
+                Properties.Settings.Default.saveFolderData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "LORDEVIA02");
                 saveFolder = Properties.Settings.Default.saveFolderData;
             }
         }
@@ -587,9 +587,8 @@ namespace LORDEVIA
                         // nonzero value fixes the range, and later entries cannot change it.
                         inGraphRangeMax = inGraphRangeMax == 0.0 ? settingTmp.RangeMax : inGraphRangeMax;
                         inGraphRangeMin = inGraphRangeMin == 0.0 ? settingTmp.RangeMin : inGraphRangeMin;
-                        // inInterval is set to 1 just before the loop. Because of that, this
-                        // condition only takes the stored interval if inInterval is below 1.
-                        inInterval = inInterval < 1 ? settingTmp.Interval : inInterval;
+                        // Every entry stores the same interval; a list without entries keeps 1.
+                        inInterval = settingTmp.Interval;
                     }
                 }
                 catch

@@ -160,7 +160,7 @@ namespace LORDEVIA
 
             imageCheckSaveFileDialog.SelectedPath = saveFolder;
             if ( imageCheckSaveFileDialog.ShowDialog() == DialogResult.OK ){
-                saveFolder = imageCheckSaveFileDialog.SelectedPath + "\\" + date + "_Alarm";
+                saveFolder = Path.Combine(imageCheckSaveFileDialog.SelectedPath, date + "_Alarm");
 
                 Directory.CreateDirectory(saveFolder);
 
@@ -332,7 +332,7 @@ namespace LORDEVIA
 
 
 
-                img3.Save(saveFolder + "\\" + fileName + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                img3.Save(Path.Combine(saveFolder, fileName + ".jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             }
 
         }

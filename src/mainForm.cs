@@ -92,6 +92,8 @@ namespace LORDEVIA
             debugMenu = addMenu(helpMenu.DropDownItems, debugMenu_Click);
             debugMenu.Text = "debugForm";
             sizeDefaultMenu.Checked = true;
+            //警報エリアとエリア内の最大・最小はtpuFlag 2の画像にだけ描かれる
+            alarmAreaDrawMenu.Visible = exMaxMenu.Visible = exMinMenu.Visible = Properties.Settings.Default.tpuFlag == 2;
 
             //タブのアイコン（0 正常, 1 警報1, 2 警報2, 3 警報1・2, 4 エラー, 5 なし）
             for (int i = 0; i < 6; i++)

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -52,6 +54,14 @@ namespace LORDEVIA.Tests
             Assert.Equal(36.6, setTempC.SensorTemp[5, 7], 3);
             Assert.Equal(25.0, setTempC.SensorTemp[47, 46], 3);
             Assert.Equal(36.6, setTempC.RangeMax, 3);
+            // File > Save writes the JPEG beside the CSV, in the folder the window offers.
+            string folder = imageCheckForm.C<string>("saveFolder");
+            fixture.Ui(() => ((ImageCheckForm)imageCheckForm).saveMethod(setTempC.SensorTemp, (Bitmap)setTempC.SensorBmp.Clone(), true, false, folder));
+            Assert.True(File.Exists(Path.Combine(folder, "AlarmImageData.csv")));
+            using (Image jpeg = Image.FromFile(Path.Combine(folder, "AlarmImageData.jpg")))
+            {
+                Assert.Equal(Properties.Resources.white.Size, jpeg.Size);
+            }
             fixture.Ui(imageCheckForm.Close);
             // The live stream the image request stopped is restarted; stop it again.
             SensorDataClass sdc = SensorListClass.Instance.getSensorData(1);

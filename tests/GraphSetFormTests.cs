@@ -55,5 +55,20 @@ namespace LORDEVIA.Tests
             graphList.Clear();
             graphControl.setList();
         }
+
+        [Fact]
+        public void TheGraphsAndTheirIntervalAreReadBackAsWritten()
+        {
+            List<SettingGraphClass> saved = Properties.Settings.Default.GraphSettings;
+            SetupFileClass.writeGraphData(new List<GraphDataClass> { new GraphDataClass(0, 1, 2, 3, 4, false, 0.0, true, 0, Color.Red) }, 50.0, 10.0, 2);
+            List<GraphDataClass> read = new List<GraphDataClass>();
+            double max = 0, min = 0;
+            int interval = 0;
+            SetupFileClass.readGraphData(read, ref max, ref min, ref interval);
+            Properties.Settings.Default.GraphSettings = saved;
+            Assert.Equal(new Rectangle(1, 2, 3, 4), Assert.Single(read).GraphRect);
+            Assert.Equal(new[] { 50.0, 10.0 }, new[] { max, min });
+            Assert.Equal(2, interval);
+        }
     }
 }

@@ -59,18 +59,23 @@ namespace LORDEVIA.Tests
         }
 
         [Fact]
-        public void SavesReceivedFrameAsCsvAndJpeg()
+        public void SavesReceivedFrameAsCsvAndJpegInTheDefaultFolder()
         {
             SensorDataClass sensor = feedSensor(0);
-            string folder = newFolder();
+            // The folder SetupFileClass gives when none is set (test.sh points HOME at a new folder).
+            Properties.Settings.Default.saveFolderData = null;
+            int interval = 0, mode = 0, time = 0;
+            bool csvFlag = false, bmpFlag = false, txtFlag = false;
+            string folder = null;
+            SetupFileClass.readSaveFormData(ref interval, ref mode, ref time, ref csvFlag, ref bmpFlag, ref txtFlag, ref folder);
             SaveControlClass.Instance.SaveDataSet(1, true, true, false, 0, 0, folder, DateTime.Now, DateTime.Now);
 
+            string files = "*_" + StringClass.SAVESENSORNAME + (SENSORNO + 1);
             SaveControlClass.Instance.StartSave();
-            waitFor(() => Directory.GetFiles(folder, "*.jpg").Length > 0);
+            waitFor(() => Directory.GetFiles(folder, files + ".jpg").Length > 0);
             SaveControlClass.Instance.StopSave();
 
-            string[] csv = File.ReadAllLines(Directory.GetFiles(folder, "*.csv").Single());
-            Assert.Contains("_" + StringClass.SAVESENSORNAME + (SENSORNO + 1), Directory.GetFiles(folder, "*.csv")[0]);
+            string[] csv = File.ReadAllLines(Directory.GetFiles(folder, files + ".csv").Single());
             Assert.Equal("xy," + string.Join(",", Enumerable.Range(0, 48)), csv[3]);
             string[] row7 = csv[4 + 7].Split(',');
             Assert.Equal("7", row7[0]);

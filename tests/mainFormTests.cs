@@ -35,6 +35,8 @@ namespace LORDEVIA.Tests
         [Fact]
         public void TheCombinedTabAndTheDisplayMenusSetTheFlagsOfEverySensor()
         {
+            // The alarm area items show only where the image draws them (tpuFlag 2).
+            Assert.False(fixture.Form.C<ToolStripMenuItem>("alarmAreaDrawMenu").Available);
             TabControl tabs = fixture.Form.C<TabControl>("sensorTabControl");
             fixture.Ui(() => tabs.SelectedIndex = 2);
             Assert.All(SensorListClass.Instance.SensorDataList, sdc => Assert.True(sdc.FourTabFlag));
