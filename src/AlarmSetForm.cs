@@ -196,7 +196,8 @@ namespace LORDEVIA
                 }
                 else
                 {
-                    alarm1UpDown.Value = (decimal)(38);
+                    alarm1UpDown.Maximum = (decimal)(574);
+                    alarm1UpDown.Value = (decimal)(38 + 273.15);
                 }
 
             }
@@ -342,17 +343,17 @@ namespace LORDEVIA
             alarmMessageTextBox.Text = "";
 
             // The timer starts last, after the combo has a selection, because every tick reads
-            // sensorComboBox.SelectedIndex. Elapsed runs on a thread-pool thread every 250 ms
-            // until FormClosing stops it.
+            // sensorComboBox.SelectedIndex. The form is the timer's synchronizing object, so
+            // Elapsed runs on the UI thread every 250 ms until FormClosing stops it.
             paintTimer = new System.Timers.Timer(250);
+            paintTimer.SynchronizingObject = this;
             paintTimer.Elapsed += new System.Timers.ElapsedEventHandler(paintTimer_Elapsed);
             paintTimer.Start();
         }
 
         /// <summary>
         /// Repaints the image and sets the two lamps from the selected sensor's AlarmStatus on
-        /// every tick. Controls are reached through ControlUtilClass.SafelyOperated because this
-        /// handler is not on the UI thread.
+        /// every tick, on the UI thread.
         /// </summary>
         private void paintTimer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
@@ -720,13 +721,15 @@ namespace LORDEVIA
             float exAreaToX = 0;
             float exAreaToY = 0;
 
-            // Painting is entered from the timer thread and from the mouse and data handlers. Only
+            // Painting is entered from the timer and from the mouse and data handlers. Only
             // the caller that swaps syncPoint from 0 to 1 draws; any other caller returns at once
             // without drawing. Every exit from this block must put syncPoint back to 0, or no
             // later call will ever paint again. syncPoint is static, so all instances of this form
             // share the lock.
             if (System.Threading.Interlocked.CompareExchange(ref syncPoint, 1, 0) == 0)
             {
+                try
+                {
                 if (Disposing)
                 {
                     syncPoint = 0;
@@ -867,6 +870,11 @@ namespace LORDEVIA
 
                 alarmImageBox.Image = workBitmap;
                 syncPoint = 0;
+                }
+                finally
+                {
+                    syncPoint = 0;
+                }
             }
         }
 
@@ -2774,8 +2782,7 @@ namespace LORDEVIA
                 return;
             }
 
-            // A timeout inside commandWait re-enables the buttons even when a retry then succeeds,
-            // so they are disabled again before the offset step.
+            // The buttons are disabled again before the offset step.
             setButtunBool(false);
             Thread.Sleep(Util.WAIT_100msMS);
 
@@ -2864,9 +2871,9 @@ namespace LORDEVIA
                         workerC = delegate
                         {
                             alarmMessageTextBox.Text = "TimeOut Error!";
-                            // Every timeout re-enables the buttons, including those before a
-                            // retry.
-                            setButtunBool(true);
+                            // The buttons stay disabled while retries remain and are re-enabled
+                            // only when the last attempt times out.
+                            setButtunBool(retryCount >= 5);
                         };
                         ControlUtilClass.SafelyOperated(this, workerC);
                         resultFlag = false;
@@ -3066,7 +3073,7 @@ namespace LORDEVIA
                         workerC = delegate
                         {
                             alarmMessageTextBox.Text = "TimeOut Error!";
-                            setButtunBool(true);
+                            setButtunBool(retryCount >= 5);
                         };
                         ControlUtilClass.SafelyOperated(this, workerC);
                         resultFlag = false;
