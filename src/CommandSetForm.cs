@@ -1985,7 +1985,7 @@ namespace LORDEVIA
 			defectMaxCountUpDown.Value = count;
 			
 			// Removes the comma appended after the last line.
-			str = str.Remove(str.Length - 1);
+			str = (str == null) ? "" : str.Remove(str.Length - 1);
 			string[] array = str.Split(new char[]{','});
 			workDefectX = new Byte[count];
 			workDefectY = new Byte[count];
