@@ -75,6 +75,10 @@ namespace LORDEVIA
         private void commandTransmitButtonEvent(Object sender, EventArgs e)
         {
             //送信
+            if (workList == null)
+            {
+                return;
+            }
             cc.ByteDataArrayList = (ArrayList)workList.Clone();
             // Sends to the broadcast address, so every sensor reachable on the network receives
             // the list.
