@@ -184,7 +184,7 @@ namespace LORDEVIA
         /// </summary>
         public void setControls(int inSensorNo, int setControlFlag, object inObj)
         {
-            int index = 0;
+            int index = -1;
 
             SensorDataClass SDCWork = SensorListC.getSensorData(inSensorNo);
 
@@ -196,8 +196,8 @@ namespace LORDEVIA
                     break;
                 }
             }
-            // With no panels created every slot is null, so the call returns without effect.
-            if (IMiniControl[index] == null) return;
+            // A sensor without a panel, or no panels at all, makes the call return without effect.
+            if (index < 0) return;
 
             switch (setControlFlag)
             {
@@ -245,7 +245,7 @@ namespace LORDEVIA
         /// </summary>
         public void setButtonControls(int inSensorNo, String inStr)
         {
-            int index = 0;
+            int index = -1;
 
             SensorDataClass SDCWork = SensorListC.getSensorData(inSensorNo);
 
@@ -257,7 +257,7 @@ namespace LORDEVIA
                     break;
                 }
             }
-            if (IMiniControl[index] == null) return;
+            if (index < 0) return;
 
             IMiniControl[index].controlButtonText(inStr);
         }
