@@ -1110,7 +1110,20 @@ namespace LORDEVIA
 
                 if (graphDataSaveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    sw = new StreamWriter(graphDataSaveFileDialog.FileName, false, Encoding.Default);
+                    try
+                    {
+                        sw = new StreamWriter(graphDataSaveFileDialog.FileName, false, Encoding.Default);
+                    }
+                    catch (System.IO.IOException errorMessage)
+                    {
+                        MessageBox.Show(errorMessage.Message);
+                        return;
+                    }
+                    catch
+                    {
+                        MessageBox.Show("save error!");
+                        return;
+                    }
 
                     tempStr = null;
                     for (int i = 0; i < GraphList.Count; i++)
@@ -1311,7 +1324,20 @@ namespace LORDEVIA
             }
             else
             {
-                sw = new StreamWriter(SaveFolder + "\\" + inStr + "_graphData.txt", false, Encoding.Default);
+                try
+                {
+                    sw = new StreamWriter(SaveFolder + "\\" + inStr + "_graphData.txt", false, Encoding.Default);
+                }
+                catch (System.IO.IOException errorMessage)
+                {
+                    MessageBox.Show(errorMessage.Message);
+                    return;
+                }
+                catch
+                {
+                    MessageBox.Show("save error!");
+                    return;
+                }
                 tempStr = null;
                 for (int i = 0; i < GraphList.Count; i++)
                 {
