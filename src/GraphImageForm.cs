@@ -200,6 +200,12 @@ namespace LORDEVIA
         // グラフMaxレンジ
         private void graphMaxRangeUpDown_TextChanged(object sender, System.EventArgs e)
         {
+            // A typed value below Min is applied only when editing ends (leave or Enter).
+            decimal typedValue;
+            if (decimal.TryParse(this.graphMaxRangeUpDown.Text, out typedValue) && typedValue < this.graphMinRangeUpDown.Value)
+            {
+                return;
+            }
             // 入力された文字列を値に反映させる
             this.graphMaxRangeUpDown.Value = this.graphMaxRangeUpDown.Value;
         }
