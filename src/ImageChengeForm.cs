@@ -200,7 +200,7 @@ namespace LORDEVIA
 						}
 					}
 					Array.Sort(arrayia);
-					temp[x, y] = arrayia[5];
+					temp[x, y] = arrayia[4];
                 }
             }
             
