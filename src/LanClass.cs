@@ -106,8 +106,8 @@ namespace LORDEVIA
         /// </summary>
         public override void open()
         {
-            // Any failure here, such as the port already being bound, is swallowed. Callers cannot
-            // tell from this call whether the link is open.
+            // Any failure here, such as the port already being bound, releases the partly built
+            // client, so a later open can try again. The failure itself is swallowed.
             try
             {
                 // A second open while a client exists does nothing. close clears the field so a
@@ -146,6 +146,11 @@ namespace LORDEVIA
             }
             catch
             {
+                if (udpClt != null)
+                {
+                    udpClt.Close();
+                    udpClt = null;
+                }
             }
         }
 
@@ -208,6 +213,7 @@ namespace LORDEVIA
             catch
             {
                 //他の例外処理
+                ret = true;
             }
             finally
             {
@@ -215,8 +221,9 @@ namespace LORDEVIA
                 syncPoint = 0;
             }
             // open is called only after the finally block has reset syncPoint to 0.
-            if (ret)
+            if (ret && ar.AsyncState == udpClt)
             {
+                close();
                 open();
             }
         }
