@@ -205,7 +205,12 @@ namespace LORDEVIA
         {
             // Stores a clone so the caller may go on drawing into, or dispose, its own bitmap. The
             // call is not passed through SafelyOperated, so it must run on the UI thread.
+            Image oldImage = thermoImageBox.Image;
             thermoImageBox.Image = (Bitmap)inBitmap.Clone();
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
         }
 
         //pictureBoxWidthをとるメソッド
