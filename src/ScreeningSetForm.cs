@@ -352,9 +352,10 @@ namespace LORDEVIA
 
             alarmMessageTextBox.Text = "";
 
-            // A System.Timers.Timer with no synchronizing object raises Elapsed on a thread-pool
-            // thread. That is why imagePaint reads the combo box through SafelyOperated.
+            // The form is the timer's synchronizing object, so Elapsed is raised on the UI thread,
+            // where imagePaint may read and assign the controls.
             paintTimer = new System.Timers.Timer(250);
+            paintTimer.SynchronizingObject = this;
             paintTimer.Elapsed += new ElapsedEventHandler(paintTimer_Elapsed);
             paintTimer.Start();
         }
@@ -507,11 +508,13 @@ namespace LORDEVIA
 
             // syncPoint is static, so it is shared by every open instance of this form.
             // CompareExchange lets only one paint run at a time, whether it comes from the timer
-            // thread or a mouse handler. A call that finds a paint in progress is dropped rather
+            // or a mouse handler. A call that finds a paint in progress is dropped rather
             // than queued. Every path that leaves the block must set syncPoint back to 0, or no
             // later paint ever runs.
             if (Interlocked.CompareExchange(ref syncPoint, 1, 0) == 0)        //排他
             {
+                try
+                {
                 if (this.Disposing == true) { syncPoint = 0; return; }
                 MethodInvoker Del = delegate
                 {
@@ -648,6 +651,11 @@ namespace LORDEVIA
                 //ビットマップを登録
                 alarmImageBox.Image = workBmp;
                 syncPoint = 0;
+                }
+                finally
+                {
+                    syncPoint = 0;
+                }
             }
         }
 
@@ -1085,19 +1093,19 @@ namespace LORDEVIA
                     case 0x03:
                         AlgorithmComboBox.SelectedIndex = 2;
 
-                        if (sc_parameter.b_scMedian > 3 && sc_parameter.b_scMedian < 10)
+                        if (sc_parameter.b_scMoveAverage > 3 && sc_parameter.b_scMoveAverage < 10)
                         {
                             Ave_FrequencyUpDown.Value = Convert.ToDecimal(sc_parameter.b_scMoveAverage);
                         }
                         else
                         {
-                            if (sc_parameter.b_scMedian > 10)
+                            if (sc_parameter.b_scMoveAverage > 10)
                             {
-                                sc_parameter.b_scMedian = 10;
+                                sc_parameter.b_scMoveAverage = 10;
                             }
-                            if (sc_parameter.b_scMedian < 3)
+                            if (sc_parameter.b_scMoveAverage < 3)
                             {
-                                sc_parameter.b_scMedian = 3;
+                                sc_parameter.b_scMoveAverage = 3;
                             }
                             Ave_FrequencyUpDown.Value = Convert.ToDecimal(sc_parameter.b_scMoveAverage);
                         }
@@ -2193,7 +2201,7 @@ namespace LORDEVIA
                             Del = delegate
                             {
                                 alarmMessageTextBox.Text = "TimeOut Error!";
-                                setButtunBool(true);
+                                setButtunBool(retryCount >= 5);
                             };
                             ControlUtilClass.SafelyOperated(this, Del);
                             replyFlag = false;
@@ -2361,7 +2369,7 @@ namespace LORDEVIA
                             Del = delegate
                             {
                                 alarmMessageTextBox.Text = "TimeOut Error!";
-                                setButtunBool(true);
+                                setButtunBool(retryCount >= 5);
                             };
                             ControlUtilClass.SafelyOperated(this, Del);
                             replyFlag = false;
