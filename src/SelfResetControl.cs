@@ -203,6 +203,9 @@ namespace LORDEVIA
             byte r_set = 0;
             bool rp1;
 
+            if (sensorComboBox.SelectedIndex < 0)
+                return;
+
             //比較情報のみを登録
             ct = (byte)sensorList[sensorComboBox.SelectedIndex].SensorNo;
 
@@ -254,6 +257,9 @@ namespace LORDEVIA
             // built the same way.
             byte r_set = 1;
             bool rp1 = false;
+
+            if (sensorComboBox.SelectedIndex < 0)
+                return;
 
             //比較情報のみを登録
             ct = (byte)sensorList[sensorComboBox.SelectedIndex].SensorNo;
