@@ -2485,7 +2485,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
                 {
                     screeningExTriggerFlg2 = true;
                     // ついでに連続保存も
-                    if (scRuisekiSave != null) {
+                    if (alRuisekiDataSave != null) {
                         byte inAlarmInfo = 0;
                         inAlarmInfo = (byte)alarmInfo;
                         AlarmRuisekiSaveData ruisekiSaveData = new AlarmRuisekiSaveData()
