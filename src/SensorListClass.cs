@@ -240,7 +240,7 @@ namespace LORDEVIA
                         }
                     }
                 }
-            }).BeginInvoke(null, null);
+            }).Invoke();
         }
 
     }
