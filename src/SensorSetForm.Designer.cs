@@ -327,10 +327,19 @@ namespace LORDEVIA
         private void lanSetBackgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             CommandClass commandClass = CommandClass.Instance;
-            byte sensorNumber = (byte)(sensorNumberUpDown.Value - 1);
-            IPAddress sensorIPAdress = IPAddress.Parse(ipATextBox.Text + "." + ipBTextBox.Text + "." + ipCTextBox.Text + "." + ipDTextBox.Text);
-            IPAddress subnetmaskAddress = IPAddress.Parse(subATextBox.Text + "." + subBTextBox.Text + "." + subCTextBox.Text + "." + subDTextBox.Text);
-            IPAddress processDefaultGateway = IPAddress.Parse(gateATextBox.Text + "." + gateBTextBox.Text + "." + gateCTextBox.Text + "." + gateDTextBox.Text);
+            byte sensorNumber = 0;
+            IPAddress sensorIPAdress = null;
+            IPAddress subnetmaskAddress = null;
+            IPAddress processDefaultGateway = null;
+            bool gatewaySet = false;
+            this.Invoke((MethodInvoker)delegate
+            {
+                sensorNumber = (byte)(sensorNumberUpDown.Value - 1);
+                sensorIPAdress = IPAddress.Parse(ipATextBox.Text + "." + ipBTextBox.Text + "." + ipCTextBox.Text + "." + ipDTextBox.Text);
+                subnetmaskAddress = IPAddress.Parse(subATextBox.Text + "." + subBTextBox.Text + "." + subCTextBox.Text + "." + subDTextBox.Text);
+                processDefaultGateway = IPAddress.Parse(gateATextBox.Text + "." + gateBTextBox.Text + "." + gateCTextBox.Text + "." + gateDTextBox.Text);
+                gatewaySet = gatewaySetButton.Checked;
+            });
 
             // 送信IPアドレスの切り替え
             commandClass.SendIPAddress = IPAddress.Parse(Properties.Settings.Default.broadcastAddress);
@@ -368,7 +377,7 @@ namespace LORDEVIA
             Thread.Sleep(1000);
 
             // ゲートウェイ設定
-            if (gatewaySetButton.Checked == true)
+            if (gatewaySet == true)
             {
                 mi = delegate { LANSetMessageTextBox.Text = "DEFAULT GATEWAY Set Comand...."; };
                 ControlUtilClass.SafelyOperated(this, mi);
