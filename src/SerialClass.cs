@@ -87,7 +87,11 @@ namespace LORDEVIA
                                 if (serialReceiveData[1] == 0x63)
                                 {
                                     // 2byte目が想定ヘッダであればデータ受信処理開始
-                                    serial.Read(serialReceiveData, 2, serialReceiveData.Length - 2);
+                                    int readOffset = 2;
+                                    while (readOffset < serialReceiveData.Length)
+                                    {
+                                        readOffset += serial.Read(serialReceiveData, readOffset, serialReceiveData.Length - readOffset);
+                                    }
                                     ReceiveEventArgs receiveArgs = new ReceiveEventArgs(serialReceiveData);
 
                                     // A new array is allocated on each packet tick, so the array
@@ -167,7 +171,16 @@ namespace LORDEVIA
                 serial.ReceivedBytesThreshold = SERIALSENDMAX;
                 serial.Parity = Parity.Odd;
                 serial.ErrorReceived += new SerialErrorReceivedEventHandler(serial_ErrorReceived);
-                serial.Open();
+                try
+                {
+                    serial.Open();
+                }
+                catch
+                {
+                    serial.Dispose();
+                    serial = null;
+                    throw;
+                }
 
                 pollingTimer.Enabled = true;
             }
