@@ -670,11 +670,11 @@ namespace LORDEVIA
                         break;
                     //SBO008(SBO041ドイツ語)
                     case 5:
-                        langComboBox.SelectedIndex = 5;
+                        setLangComboBox(5);
                         break;
                     //SBO009(SBO042イタリア語)
                     case 6:
-                        langComboBox.SelectedIndex = 6;
+                        setLangComboBox(6);
                         break;
                     //SBO006(SBO036韓国語)
                     case 3:
@@ -686,11 +686,11 @@ namespace LORDEVIA
                         break;
                     //SBO007(中国語繁体字)
                     case 7:
-                        langComboBox.SelectedIndex = 7;
+                        setLangComboBox(7);
                         break;
                     //SBO007(中国語簡体字)
                     case 8:
-                        langComboBox.SelectedIndex = 8;
+                        setLangComboBox(8);
                         break;
                     // Any other stored value leaves the current selection unchanged.
                     default:
