@@ -1461,7 +1461,7 @@ namespace LORDEVIA
                     IPCANCELBUTTON = "Abbruch";
                     LANIRGROUPBOX = "IP-Registrierung";
                     IPENTRYBUTTON = "Enter";
-                    IPERASEBUTTON = "Speichern";
+                    IPERASEBUTTON = "Löschen";
                     SENSORIMAGELABEL = "Sensorbild";
                     SETGROUPBOX = "Sensorauswahl";
                     ALARMRESETBUTTON = "Alarm Reset";
