@@ -145,12 +145,16 @@ namespace LORDEVIA {
                     {
                         thermoImageBox?.Invoke(new Action(() =>
                         {
+                            Image oldImage = thermoImageBox.Image;
                             thermoImageBox.Image = (Bitmap)inBitmap.Clone();
+                            oldImage?.Dispose();
                         }));
                     }
                     else
                     {
+                        Image oldImage = thermoImageBox.Image;
                         thermoImageBox.Image = (Bitmap)inBitmap.Clone();
+                        oldImage?.Dispose();
                     }
                 }
             } catch (Exception ex) {
