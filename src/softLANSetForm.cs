@@ -324,7 +324,7 @@ namespace LORDEVIA
                 {
                     n = Math.Max(n, sensorListC.SensorDataList[j].SensorNo);
                 }
-                if ((n + 1) < 255)
+                if ((n + 1) < 254)
                 {
                     sensorNoUpDown.Value = (n + 1) + 1;
                 }
