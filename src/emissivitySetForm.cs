@@ -204,7 +204,7 @@ namespace LORDEVIA
                         inv = () =>
                         {
                             emiMessageTextBox.Text = "TimeOut Error!";
-                            setButtonBool(true);
+                            setButtonBool(retryCount >= 5);
                         };
                         Control parentForm = this;
                         ControlUtilClass.SafelyOperated(parentForm, inv);
