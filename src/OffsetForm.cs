@@ -43,6 +43,9 @@ namespace LORDEVIA
         //情報のパケット生成＋パケット送信
         private void offsetSetButton_Click(object sender, EventArgs e)
         {
+            if (sensorComboBox.SelectedIndex < 0)
+                return;
+
             // The confirmation is asked only when sc_ONOFFflg is ON. Cancel returns before
             // anything is disabled or sent.
             if (sensorList[sensorComboBox.SelectedIndex].sc_ONOFFflg == (int)StringClass.ON)
@@ -184,6 +187,9 @@ namespace LORDEVIA
         private void checkButton_Click(object sender, EventArgs e)
         {
             double temp = 0;
+
+            if (sensorComboBox.SelectedIndex < 0)
+                return;
 
             byte sensorNo = (byte)sensorList[sensorComboBox.SelectedIndex].SensorNo;
             byte rflag = (byte)SetReadEnum.Read;
