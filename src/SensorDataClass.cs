@@ -561,7 +561,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
                     g.DrawString(StringClass.CONNECTERROR, drawFont, drawBrush, drawLeft, (finalImage.Height / 2) - (drawFont.Size / 2));
                     SensorControl.setImage(finalImage);
                     if (FourSensorC != null) {
-                        FourSensorC.setControls(SensorNo, 5, finalImage);
+                        FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.thermoImageBox, finalImage);
                     }
                     g.Dispose();
                     drawFont.Dispose();
@@ -629,7 +629,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 				if (this.commandC.SerialFlag == false) {
 					if (this.stopFlag == false) {
 						if (FourTabFlag) {
-							FourSensorC.setControls(SensorNo, 0, StringClass.CAMERABUTTON_STOP);
+							FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.controlButton, StringClass.CAMERABUTTON_STOP);
 						}
 						this.RunButtonFlag = true;
 						if (this.checkTimer.Enabled == false) {
@@ -906,7 +906,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 			finalImage = (Bitmap)workBitmap.Clone();
 			workBitmap = CursorClass.crossDrow((Bitmap)workBitmap.Clone(), currentX * 8, currentY * 8);
 			if (FourTabFlag) {
-				FourSensorC.setControls(SensorNo, 5, workBitmap);
+				FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.thermoImageBox, workBitmap);
 			}
 			else {
 				SensorControl.setImage(workBitmap);
@@ -1135,7 +1135,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 			finalImage = (Bitmap)workBitmap.Clone();
 			workBitmap = CursorClass.crossDrow((Bitmap)workBitmap.Clone(), currentX * 8, currentY * 8);
 			if (FourTabFlag) {
-				FourSensorC.setControls(SensorNo, 5, workBitmap);
+				FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.thermoImageBox, workBitmap);
 			} else {
 				SensorControl.setImage(workBitmap);
 			}
@@ -2565,7 +2565,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 		public void currentStateSet() {
 			if (FourTabFlag) {
 				string text = "X:"+currentX+",Y:"+currentY+" "+SensorTemp[currentX, currentY].ToString("0.0", StringClass.ci) + StringClass.RANGEUNIT; ;
-				FourSensorC.setControls(SensorNo, 4, text);
+				FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.messsageTextBox, text);
 			} else {
 				SensorControl.setXBox("X:" + currentX);
 				SensorControl.setYBox("Y:" + currentY);
@@ -2603,7 +2603,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 				Bitmap workBitmap = (Bitmap)finalImage.Clone();
 				workBitmap = CursorClass.crossDrow((Bitmap)workBitmap.Clone(), currentX * 8, currentY * 8) ;
 				if (FourTabFlag) {
-					FourSensorC.setControls(SensorNo, 5, workBitmap);
+					FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.thermoImageBox, workBitmap);
 				}else{
 					SensorControl.setImage(workBitmap);
 				}
@@ -2651,7 +2651,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 			workDouble2 = 3 * workDouble1 + rangeMin;
 			SensorControl.rangeLabel3Text(Math.Round(workDouble2, 1).ToString("0.0", StringClass.ci));
 			if (FourTabFlag) {
-				FourSensorC.setControls(SensorNo, 2, null);
+				FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.maxRange, null);
 			}
 		}
 		#endregion
@@ -2671,7 +2671,7 @@ namespace LORDEVIA{//-----------------------------------------------------------
 			workDouble2 = 3 * workDouble1 + rangeMin;
 			SensorControl.rangeLabel3Text(Math.Round(workDouble2, 1).ToString("0.0", StringClass.ci));
 			if (FourTabFlag) {
-				FourSensorC.setControls(SensorNo, 3, null);
+				FourSensorC.setControls(SensorNo, (int)EnumClass.controlFlag.minRange, null);
 			}
 		}
 		#endregion
