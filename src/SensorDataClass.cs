@@ -2044,13 +2044,11 @@ namespace LORDEVIA{//-----------------------------------------------------------
 				screeningExTriggerFlg = false;
 				screeningExTriggerFlg2 = false;
 			}
-			// --->>>バグ12064
 			if (t0Flag == false && t1Flag == true) {
 				if (AlarmSaveStartFlag == true) {
                     alarmSaveDel(this.SensorNo, InCsvFlag, InBmpFlag, InTxtFlag, "LORDEVIA_AL");
                 }
             }
-            // ---<<<
 			//収集データ月日対応
 			for (int i = 0; i < SensorTempData.GetLength(1); i++) {
 				for (int j = 0; j < SensorTempData.GetLength(0); j++) {
@@ -2515,13 +2513,11 @@ namespace LORDEVIA{//-----------------------------------------------------------
 				screeningExTriggerFlg = false;
 				screeningExTriggerFlg2 = false;
 			}
-			// --->>>バグ12064
 			if (t0Flag == false && t1Flag == true && AlarmSaveStartFlag == true) {
 				if (AlarmSaveStartFlag == true) {
                     alarmSaveDel(this.SensorNo, InCsvFlag, InBmpFlag, InTxtFlag, "LORDEVIA_AL");
                 }
             }
-			// ---<<<
 			//収集データ月日対応
 			for (int i = 0; i < SensorTempData.GetLength(1); i++) {
 				for (int j = 0; j < SensorTempData.GetLength(0); j++) {
