@@ -4112,7 +4112,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(callbackMethod, s1Handler);
+            s1Handler.BeginInvoke(callbackMethod, s1Handler);
         }
 
         /// <summary>
@@ -4155,7 +4155,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(alarmCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(alarmCallbackMethod, s1Handler);
         }
 
         public void exySendMethod()
@@ -4168,7 +4168,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(exyCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(exyCallbackMethod, s1Handler);
         }
 
         public void offsetSendMethod()
@@ -4181,7 +4181,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(offsetCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(offsetCallbackMethod, s1Handler);
         }
 
         /// <summary>
@@ -4249,7 +4249,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(callbackMethod, s1Handler);
+                s1Handler.BeginInvoke(callbackMethod, s1Handler);
                 return;
             }
 
@@ -4381,7 +4381,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)										//送信済みの数と送信する物の数が同値か確認
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(exyCallbackMethod, s1Handler);				//数値が異なるならもう一度連続して処理
+                s1Handler.BeginInvoke(exyCallbackMethod, s1Handler);				//数値が異なるならもう一度連続して処理
                 return;
             }
             partitionCount = 0;
@@ -4445,7 +4445,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)										//送信済みの数と送信する物の数が同値か確認
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(offsetCallbackMethod, s1Handler);				//数値が異なるならもう一度連続して処理
+                s1Handler.BeginInvoke(offsetCallbackMethod, s1Handler);				//数値が異なるならもう一度連続して処理
                 return;
             }
             partitionCount = 0;
@@ -4476,7 +4476,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(GetSerialNoCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(GetSerialNoCallbackMethod, s1Handler);
         }
 
         private void GetSerialNoCallbackMethod(IAsyncResult ar)
@@ -4517,7 +4517,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
+                s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
                 return;
             }
             partitionCount = 0;
@@ -4654,7 +4654,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(SetGetSelfResetParameterCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(SetGetSelfResetParameterCallbackMethod, s1Handler);
         }
 
         public bool selfresetonoff = true;
@@ -4714,7 +4714,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(SetGetSelfResetParameterCallbackMethod, s1Handler);
+                s1Handler.BeginInvoke(SetGetSelfResetParameterCallbackMethod, s1Handler);
                 return;
             }
             partitionCount = 0;
@@ -4784,7 +4784,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
         }
 
         private void GetFirmWareCallbackMethod(IAsyncResult ar)
@@ -4825,7 +4825,7 @@ namespace LORDEVIA
             if (partitionCount != partitionMax)
             {
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
+                s1Handler.BeginInvoke(GetFirmWareCallbackMethod, s1Handler);
                 return;
             }
             partitionCount = 0;
@@ -4968,7 +4968,7 @@ namespace LORDEVIA
                 return;
             }
             sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-            IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(SetGetScreeningParameterCallbackMethod, s1Handler);
+            s1Handler.BeginInvoke(SetGetScreeningParameterCallbackMethod, s1Handler);
         }
 
         public bool formCloseFlg = false;
@@ -5055,7 +5055,7 @@ namespace LORDEVIA
 
                 System.Threading.Thread.Sleep(500);
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(SetGetScreeningParameterCallbackMethod, s1Handler);
+                s1Handler.BeginInvoke(SetGetScreeningParameterCallbackMethod, s1Handler);
                 return;
             }
             else if (sc_alarmChangeFlg && !sc_alarmChangeReadFlg)
@@ -5070,7 +5070,7 @@ namespace LORDEVIA
 
                 System.Threading.Thread.Sleep(500);
                 sendDeligate s1Handler = new sendDeligate(sendDlgMethod);
-                IAsyncResult thethreadClass1 = s1Handler.BeginInvoke(alarmCallbackMethod, s1Handler);
+                s1Handler.BeginInvoke(alarmCallbackMethod, s1Handler);
                 return;
             }
             partitionCount = 0;
