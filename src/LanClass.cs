@@ -146,11 +146,7 @@ namespace LORDEVIA
             }
             catch
             {
-                if (udpClt != null)
-                {
-                    udpClt.Close();
-                    udpClt = null;
-                }
+                close();
             }
         }
 
