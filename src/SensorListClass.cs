@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 
 namespace LORDEVIA
 {
@@ -29,6 +30,11 @@ namespace LORDEVIA
         /// センサデータリスト
         /// </summary>
         private List<SensorDataClass> sensorDataList = new List<SensorDataClass>();
+
+        /// <summary>
+        /// The last frame work handed off the receive thread
+        /// </summary>
+        private Task frameTask = Task.FromResult(0);
 
         /// <summary>
         /// 初期化処理
@@ -155,7 +161,9 @@ namespace LORDEVIA
             SensorDataClass workSdc = getSensorData(e.ReceiveSensorNo);
 
             // インボーク
-            new MethodInvoker(() =>
+            // The frame work runs off the receive thread, one update after another in arrival
+            // order: it waits on the UI thread, which may itself wait for a reply this thread reads.
+            frameTask = frameTask.ContinueWith(t => new MethodInvoker(() =>
             {
                 // Rows for sensor numbers not registered are dropped silently.
                 if (workSdc != null)
@@ -240,7 +248,7 @@ namespace LORDEVIA
                         }
                     }
                 }
-            }).Invoke();
+            }).Invoke(), TaskScheduler.Default);
         }
 
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Threading;
 using Xunit;
 
 namespace LORDEVIA.Tests
@@ -7,6 +8,13 @@ namespace LORDEVIA.Tests
     [Collection("LAN")]
     public class LanClassTests
     {
+        private readonly LanFixture fixture;
+
+        public LanClassTests(LanFixture inFixture)
+        {
+            fixture = inFixture;
+        }
+
         // The Windows-only IOControl failing under Mono must not stop the receive from starting.
         [Fact]
         public void OpenReceivesTheReplyOfAPeerOn127002()
@@ -64,6 +72,41 @@ namespace LORDEVIA.Tests
             finally
             {
                 lan.receiveEvent -= handler;
+            }
+        }
+
+        // A dialog's Apply waits on the UI thread for a reply (the serial number) while the image
+        // runs: the frames that come meanwhile must not hold the receive thread.
+        [Fact]
+        public void RepliesArriveWhileTheUiThreadWaitsAndTheImageRuns()
+        {
+            SensorDataClass sdc = SensorListClass.Instance.getSensorData(0);
+            byte[] reply = null;
+            CommunicationInterfaceClass.ReceiveEventHandler handler = (sender, e) =>
+            {
+                if (e.eventByteData[4] == 0x00)
+                {
+                    reply = e.eventByteData;
+                }
+            };
+            fixture.Ui(() => sdc.controlButtonClickMethod(null, EventArgs.Empty));
+            LanClass.Instance.receiveEvent += handler;
+            try
+            {
+                Assert.True(fixture.OnUi(() =>
+                {
+                    // the stand-in pushes a frame each second
+                    Thread.Sleep(1500);
+                    CommandClass.Instance.getFairmwareRevision(0);
+                    LanClass.Instance.InIPAddress = IPAddress.Parse("127.0.0.2");
+                    LanClass.Instance.send((byte[])CommandClass.Instance.ByteDataArrayList[0]);
+                    return LanFixture.WaitFor(() => reply != null, 3000);
+                }));
+            }
+            finally
+            {
+                LanClass.Instance.receiveEvent -= handler;
+                fixture.Ui(() => sdc.controlButtonClickMethod(null, EventArgs.Empty));
             }
         }
     }
