@@ -157,10 +157,11 @@ namespace LORDEVIA
         {
             if (udpClt != null)
             {
-                udpClt.Close();
-                // After Close, a pending receive callback gets ObjectDisposedException from
-                // EndReceive, which the general catch there absorbs.
+                // Cleared before Close: a pending receive callback, which may run during Close,
+                // then finds its client no longer current and does nothing.
+                UdpClient client = udpClt;
                 udpClt = null;
+                client.Close();
             }
         }
 
@@ -173,11 +174,12 @@ namespace LORDEVIA
             //　フラグ変数のセット
             bool ret = false;
             // syncPoint lets only one callback run the receive body at a time. A callback that
-            // finds it already at 1 does nothing.
+            // finds it already at 1 does nothing, nor does one of a client closed since, which
+            // would otherwise hold syncPoint while the reopened client's first reply comes.
             try
             {
                 //　(0:受信する処理に移る)
-                if (Interlocked.CompareExchange(ref syncPoint, 1, 0) == 0)
+                if (ar.AsyncState == udpClt && Interlocked.CompareExchange(ref syncPoint, 1, 0) == 0)
                 {
                     UdpClient client = (UdpClient)ar.AsyncState;
                     System.Net.IPEndPoint p = null;
