@@ -51,6 +51,38 @@ namespace LORDEVIA
             ImageProcessClass.maxfanc( alarmImageSetTempC.SensorTemp, ref max, ref xMax, ref yMax );
             ImageProcessClass.minfanc( alarmImageSetTempC.SensorTemp, ref min, ref xMin, ref yMin );
 
+            // The limits of the unit are set first, so that the range below is clamped to them.
+            switch ( alarmImageSetTempC.CurrentTempScaleType ){
+                default:
+                    imageCheckMaxRange.Maximum = 300;
+                    imageCheckMaxRange.Minimum = -20;
+                    imageCheckMinRange.Maximum = 300;
+                    imageCheckMinRange.Minimum = -20;
+                    break;
+    
+                case 0:
+                    imageCheckMaxRange.Maximum = 300;
+                    imageCheckMaxRange.Minimum = -20;
+                    imageCheckMinRange.Maximum = 300;
+                    imageCheckMinRange.Minimum = -20;
+                    break;
+    
+                case 1:
+                    imageCheckMaxRange.Maximum = 572;
+                    imageCheckMaxRange.Minimum = -4;
+                    imageCheckMinRange.Maximum = 572;
+                    imageCheckMinRange.Minimum = -4;
+
+                    break;
+                case 2:
+                    imageCheckMaxRange.Maximum = 574;
+                    imageCheckMaxRange.Minimum = 253;
+                    imageCheckMinRange.Maximum = 574;
+                    imageCheckMinRange.Minimum = 253;
+                    break;
+
+            }
+
             alarmImageSetTempC.RangeMax = max;
             alarmImageSetTempC.RangeMin = min;
 
@@ -111,36 +143,6 @@ namespace LORDEVIA
 
 
 
-            switch ( alarmImageSetTempC.CurrentTempScaleType ){
-                default:
-                    imageCheckMaxRange.Maximum = 300;
-                    imageCheckMaxRange.Minimum = -20;
-                    imageCheckMinRange.Maximum = 300;
-                    imageCheckMinRange.Minimum = -20;
-                    break;
-    
-                case 0:
-                    imageCheckMaxRange.Maximum = 300;
-                    imageCheckMaxRange.Minimum = -20;
-                    imageCheckMinRange.Maximum = 300;
-                    imageCheckMinRange.Minimum = -20;
-                    break;
-    
-                case 1:
-                    imageCheckMaxRange.Maximum = 572;
-                    imageCheckMaxRange.Minimum = -4;
-                    imageCheckMinRange.Maximum = 572;
-                    imageCheckMinRange.Minimum = -4;
-
-                    break;
-                case 2:
-                    imageCheckMaxRange.Maximum = 574;
-                    imageCheckMaxRange.Minimum = 253;
-                    imageCheckMinRange.Maximum = 574;
-                    imageCheckMinRange.Minimum = 253;
-                    break;
-
-            }
             
             
         }

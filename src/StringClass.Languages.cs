@@ -1491,16 +1491,13 @@ namespace LORDEVIA
 				
                     ALARMCONDITIONCOMBO2 = "Manuell Alarm/Bild Reset";
 				
-                    // In this case the contact styles are listed starting from N.C./N.C. In
-                    // English they start from N.O./N.O. Whatever reads these strings by position
-                    // gets a different label for the same index, so check before reordering.
-                    ALARMOUTSTYLE1 = "AL-1 N.C./AL-2 N.C.";
+                    ALARMOUTSTYLE1 = "AL-1 N.O./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE2 = "AL-1 N.O./AL-2 N.C.";
+                    ALARMOUTSTYLE2 = "AL-1 N.C./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE3 = "AL-1 N.C./AL-2 N.O.";
+                    ALARMOUTSTYLE3 = "AL-1 N.O./AL-2 N.C.";
 				
-                    ALARMOUTSTYLE4 = "AL-1 N.O./AL-2 N.O.";
+                    ALARMOUTSTYLE4 = "AL-1 N.C./AL-2 N.C.";
 				
                     ALARMOUTSTYLE5 = "Alarm AUS";
                     ALARMIMAGEGROUP = "Setup Bild speichern";
@@ -1941,14 +1938,13 @@ namespace LORDEVIA
 				
                     ALARMCONDITIONCOMBO2 = "Man. All./Reset immagine";
 				
-                    // Contact style order matches the German case, not the English one.
-                    ALARMOUTSTYLE1 = "AL-1 N.C./AL-2 N.C.";
+                    ALARMOUTSTYLE1 = "AL-1 N.O./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE2 = "AL-1 N.O./AL-2 N.C.";
+                    ALARMOUTSTYLE2 = "AL-1 N.C./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE3 = "AL-1 N.C./AL-2 N.O.";
+                    ALARMOUTSTYLE3 = "AL-1 N.O./AL-2 N.C.";
 				
-                    ALARMOUTSTYLE4 = "AL-1 N.O./AL-2 N.O.";
+                    ALARMOUTSTYLE4 = "AL-1 N.C./AL-2 N.C.";
 				
                     ALARMOUTSTYLE5 = "Allarme Off";
                     ALARMIMAGEGROUP = "Impostaz. Salvataggio";
@@ -2382,13 +2378,13 @@ namespace LORDEVIA
 				
                     ALARMCONDITIONCOMBO2 = "Man. All./Reset immagine";
 				
-                    ALARMOUTSTYLE1 = "AL-1 N.C./AL-2 N.C.";
+                    ALARMOUTSTYLE1 = "AL-1 N.O./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE2 = "AL-1 N.O./AL-2 N.C.";
+                    ALARMOUTSTYLE2 = "AL-1 N.C./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE3 = "AL-1 N.C./AL-2 N.O.";
+                    ALARMOUTSTYLE3 = "AL-1 N.O./AL-2 N.C.";
 				
-                    ALARMOUTSTYLE4 = "AL-1 N.O./AL-2 N.O.";
+                    ALARMOUTSTYLE4 = "AL-1 N.C./AL-2 N.C.";
 				
                     ALARMOUTSTYLE5 = "Allarme Off";
                     ALARMIMAGEGROUP = "Impostaz. Salvataggio";
@@ -2820,13 +2816,13 @@ namespace LORDEVIA
 				
                     ALARMCONDITIONCOMBO2 = "Man. All./Reset immagine";
 				
-                    ALARMOUTSTYLE1 = "AL-1 N.C./AL-2 N.C.";
+                    ALARMOUTSTYLE1 = "AL-1 N.O./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE2 = "AL-1 N.O./AL-2 N.C.";
+                    ALARMOUTSTYLE2 = "AL-1 N.C./AL-2 N.O.";
 				
-                    ALARMOUTSTYLE3 = "AL-1 N.C./AL-2 N.O.";
+                    ALARMOUTSTYLE3 = "AL-1 N.O./AL-2 N.C.";
 				
-                    ALARMOUTSTYLE4 = "AL-1 N.O./AL-2 N.O.";
+                    ALARMOUTSTYLE4 = "AL-1 N.C./AL-2 N.C.";
 				
                     ALARMOUTSTYLE5 = "Allarme Off";
                     ALARMIMAGEGROUP = "Impostaz. Salvataggio";

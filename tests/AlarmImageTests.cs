@@ -37,23 +37,31 @@ namespace LORDEVIA.Tests
             return p;
         }
 
-        [Fact]
-        public void TheReceivedAlarmImageOpensInImageCheckForm()
+        // The range shows the image's maximum in the unit of the preferences; 160.0 C is 320 F,
+        // above the limit of the Celsius range.
+        [Theory]
+        [InlineData(0, 366, 36.6, 25.0)]
+        [InlineData(1, 1600, 320.0, 77.0)]
+        public void TheReceivedAlarmImageOpensInImageCheckForm(int inUnit, int inHot, double inMax, double inRoom)
         {
+            int unit = Properties.Settings.Default.softUnit;
+            Properties.Settings.Default.softUnit = inUnit;
             for (int line = 0; line < 48; line++)
             {
                 int[] values = Enumerable.Repeat(250, 50).ToArray();
-                values[6] = line == 8 ? 366 : 250;
+                values[6] = line == 8 ? inHot : 250;
                 CommandClass.Instance.dataReflesh(packet(line, values));
             }
             CommandClass.Instance.dataReflesh(packet(48, new[] { 250, 250, 250 }));
+            Properties.Settings.Default.softUnit = unit;
 
             Form imageCheckForm = null;
             Assert.True(LanFixture.WaitFor(() => (imageCheckForm = Application.OpenForms.OfType<ImageCheckForm>().FirstOrDefault()) != null));
             SetTempClass setTempC = imageCheckForm.C<SetTempClass>("alarmImageSetTempC");
-            Assert.Equal(36.6, setTempC.SensorTemp[5, 7], 3);
-            Assert.Equal(25.0, setTempC.SensorTemp[47, 46], 3);
-            Assert.Equal(36.6, setTempC.RangeMax, 3);
+            Assert.Equal(inMax, setTempC.SensorTemp[5, 7], 3);
+            Assert.Equal(inRoom, setTempC.SensorTemp[47, 46], 3);
+            Assert.Equal(inMax, setTempC.RangeMax, 3);
+            Assert.Equal((decimal)inMax, fixture.OnUi(() => imageCheckForm.C<NumericUpDown>("imageCheckMaxRange").Value));
             // File > Save writes the JPEG beside the CSV, in the folder the window offers.
             string folder = imageCheckForm.C<string>("saveFolder");
             fixture.Ui(() => ((ImageCheckForm)imageCheckForm).saveMethod(setTempC.SensorTemp, (Bitmap)setTempC.SensorBmp.Clone(), true, false, folder));

@@ -180,6 +180,9 @@ namespace LORDEVIA.Tests
                 Assert.True(LanFixture.WaitFor(() => f.OnUi(() => offsetMenu.Text) != english));
                 Assert.Equal((int)StringClass.Lang.German, StringClass.selectedLang);
                 Assert.Equal(StringClass.OFFSETMENU, f.OnUi(() => offsetMenu.Text));
+                // the contact styles keep the order of AlarmOutputEnum, as in English
+                Assert.Equal(new[] { "AL-1 N.O./AL-2 N.O.", "AL-1 N.C./AL-2 N.O.", "AL-1 N.O./AL-2 N.C.", "AL-1 N.C./AL-2 N.C." },
+                    new[] { StringClass.ALARMOUTSTYLE1, StringClass.ALARMOUTSTYLE2, StringClass.ALARMOUTSTYLE3, StringClass.ALARMOUTSTYLE4 });
             }
             finally
             {
